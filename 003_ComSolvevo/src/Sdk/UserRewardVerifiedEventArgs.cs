@@ -1,0 +1,28 @@
+namespace Com.Solvevo.Sdk
+{
+	using System;
+	using System.Collections;
+
+	/// <summary>
+	/// The getters return the same references passed in.
+	/// </summary>
+	public class UserRewardVerifiedEventArgs : EventArgs
+	{
+		public UserRewardVerifiedEventArgs (ISolveVoAd p0, IDictionary p1)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		ISolveVoAd p0;
+		public ISolveVoAd P0 {
+			get { return p0; }
+		}
+
+		IDictionary p1;
+		public IDictionary P1 {
+			get { return p1; }
+		}
+
+	}
+}

@@ -1,0 +1,13 @@
+namespace XamarinCommon.DTO
+{
+	public class FbInfo :Base
+	{
+		public string Picture {get;set;}
+
+		/// <summary>
+		/// Username is required by the table, while Picture may stay null.
+		/// </summary>
+		[SQLite.Net.Attributes.NotNull]
+		public string Username { get; set; }
+	}
+}
