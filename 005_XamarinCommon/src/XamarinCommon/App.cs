@@ -40,7 +40,10 @@ namespace XamarinCommon
         #region Update SqlLite IDs
         public override async Task UpdateUserTable()
         {
-           
+            await UpdateUserTable("UserInfo");
+            await UpdateUserTable("UserQuiz");
+            await UpdateUserTable("UserLevel");
+            UserInfo.User = UserId;
         }
         #endregion Update
         public override async Task UserSync()
