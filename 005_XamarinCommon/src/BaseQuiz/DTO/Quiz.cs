@@ -1,5 +1,5 @@
 using Plugin.Settings;
-using SQLite.Net.Attributes;
+using SQLite;
 using XamarinCommon.DTO;
 
 namespace BaseQuiz.DTO

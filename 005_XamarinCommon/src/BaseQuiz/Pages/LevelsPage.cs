@@ -5,7 +5,6 @@ using BaseQuiz.ViewModels;
 using XamarinCommon.Pages;
 using BaseQuiz.Models;
 using XamarinCommon.Interfaces;
-using XamarinCommon.Controls;
 using BaseQuiz.Views;
 
 namespace BaseQuiz.Pages 

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using BaseQuiz.Models;
 using XamarinCommon;
 using XamarinCommon.Interfaces;
-using XamarinCommon.Controls;
 using BaseQuiz.Views;
 
 

@@ -12,12 +12,12 @@ using Xamarin.Forms;
 using XamarinCommon;
 using XamarinCommon.Pages;
 using XamarinCommon.Interfaces;
-using XamarinCommon.Commands;
 using XamarinCommon.ViewModels;
-using XamarinCommon.RESTRequests;
-using XamarinCommon.BaseSettings;
+using static XamarinCommon.BaseSettings;
 
 using BaseQuiz.DTO;
+using Quiz = BaseQuiz.Models.Quiz;
+using Level = BaseQuiz.Models.Level;
 
 
 namespace BaseQuiz.ViewModels

@@ -7,7 +7,7 @@ namespace XamarinCommon.DTO
 		/// <summary>
 		/// Username is required by the table, while Picture may stay null.
 		/// </summary>
-		[SQLite.Net.Attributes.NotNull]
+		[SQLite.NotNull]
 		public string Username { get; set; }
 	}
 }

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
-using XamarinCommon.Utils;
 using Xamarin.Forms;
 
 namespace XamarinCommon.DTO

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
 using XamarinCommon.DataClients;
-using XamarinCommon.Utils;
 
 namespace XamarinCommon.DTO
 {

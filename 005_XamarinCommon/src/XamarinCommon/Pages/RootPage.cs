@@ -55,7 +55,7 @@ namespace XamarinCommon.Pages
 
 			// Settings.OtherQuiz must hold at least five entries.
 			for (int i = 0; i < 5; i++) {
-				var img = new Image {Aspect=Aspect.AspectFit, Source = ImageSource.FromResource ("LogoQuiz.Icons."+Settings.OtherQuiz[i].Image,null) };
+				var img = new Image {Aspect=Aspect.AspectFit, Source = ImageSource.FromResource ("LogoQuiz.Icons."+Settings.OtherQuiz[i].Image) };
 				// The left edges are 19.7, 35.9, 52.1, 68.3 and 84.5. With width 15, the last icon
 				// ends at 99.5, inside the dark strip that runs from 19 to 100. InvariantCulture
 				// keeps "." as the decimal mark, so a comma locale cannot add a field to the

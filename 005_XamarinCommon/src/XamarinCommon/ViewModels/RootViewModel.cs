@@ -5,7 +5,6 @@ using XamarinCommon.DataClients;
 using XamarinCommon.DTO;
 using Xamarin.Forms;
 using BaseQuiz.Pages;
-using XamarinCommon.Utils;
 using XamarinCommon.Interfaces;
 using FormsImage = Xamarin.Forms.Image;
 

@@ -119,7 +119,7 @@ namespace XamarinCommon.ViewModels
 		[field: NonSerialized]
 		public event PropertyChangedEventHandler PropertyChanged;
 
-		public virtual void OnPropertyChanged( string propertyName )
+		public virtual void OnPropertyChanged( [System.Runtime.CompilerServices.CallerMemberName] string propertyName = null )
 		{
 			var propertyChanged = PropertyChanged;
 			if( propertyChanged != null )

@@ -1,0 +1,7 @@
+namespace XamarinCommon.Interfaces
+{
+	public interface IFacebook
+	{
+		void ShareAppLink();
+	}
+}

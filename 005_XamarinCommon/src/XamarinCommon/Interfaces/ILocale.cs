@@ -1,0 +1,10 @@
+namespace XamarinCommon.Interfaces
+{
+	public interface ILocale
+	{
+		/// <summary>
+		/// The device locale, e.g. "fr-FR".
+		/// </summary>
+		string GetCurrent();
+	}
+}

@@ -1,0 +1,7 @@
+namespace XamarinCommon.Interfaces
+{
+	public interface IOpenUrl
+	{
+		void OpenUrl(string Url);
+	}
+}

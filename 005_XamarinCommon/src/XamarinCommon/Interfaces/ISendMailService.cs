@@ -1,0 +1,7 @@
+namespace XamarinCommon.Interfaces
+{
+	public interface ISendMailService
+	{
+		void ComposeMail(string[] Recipients, string Subject);
+	}
+}

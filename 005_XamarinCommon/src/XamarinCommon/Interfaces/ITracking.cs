@@ -1,0 +1,7 @@
+namespace XamarinCommon.Interfaces
+{
+	public interface ITracking
+	{
+		void OnAppearing(string ViewName);
+	}
+}
