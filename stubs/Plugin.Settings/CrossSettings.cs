@@ -33,7 +33,7 @@ namespace Plugin.Settings
 
         static string FilePath
         {
-            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "settings.json"); }
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create), "settings.json"); }
         }
 
         Dictionary<string, JToken> Values()

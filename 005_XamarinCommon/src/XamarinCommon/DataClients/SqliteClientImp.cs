@@ -19,7 +19,7 @@ namespace XamarinCommon.DataClients
 	{
 		public override async Task SetConnectionAsync()
 		{
-			var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Settings.BddName);
+			var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create), Settings.BddName);
 			Connection = new SQLiteAsyncConnection(path);
 			await Connection.CreateTablesAsync(CreateFlags.None, typeof(UserInfo), typeof(Level), typeof(Quiz), typeof(UserQuiz), typeof(UserLevel));
 			if (await Connection.Table<Level>().CountAsync() == 0)
