@@ -1,0 +1,21 @@
+// Stand-in for Mono.Android's Android.App.Activity: the host calls OnCreate; Finish marks it finished.
+using System;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Context
+	{
+		public Activity () : base () { }
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Intent Intent { get; set; }
+		public bool IsFinishing { get; private set; }
+
+		protected virtual void OnCreate (Bundle savedInstanceState) { }
+		public virtual void Finish () { IsFinishing = true; }
+	}
+}
