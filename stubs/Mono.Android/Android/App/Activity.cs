@@ -16,6 +16,10 @@ namespace Android.App
 		public bool IsFinishing { get; private set; }
 
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
+		protected virtual void OnStart () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnPause () { }
+		public virtual void OnBackPressed () { Finish (); }
 		public virtual void Finish () { IsFinishing = true; }
 	}
 }

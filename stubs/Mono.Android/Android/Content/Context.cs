@@ -14,6 +14,10 @@ namespace Android.Content
 		protected Context () : base () { }
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		static readonly Android.Content.Res.AssetManager assets = new Android.Content.Res.AssetManager ();
+		public virtual Android.Content.Res.AssetManager Assets { get { return assets; } }
+		public virtual Android.Content.Res.Resources Resources { get { return Android.Content.Res.Resources.System; } }
+
 		public virtual void StartActivity (Intent intent)
 		{
 			lock (StartedActivities) StartedActivities.Add (intent);

@@ -1,0 +1,13 @@
+// Stands in for Mono.Android's Android.Graphics.PaintFlags.
+using System;
+
+namespace Android.Graphics
+{
+	[Flags]
+	public enum PaintFlags
+	{
+		AntiAlias = 1,
+		FilterBitmap = 2,
+		Dither = 4,
+	}
+}

@@ -1,0 +1,18 @@
+// Stands in for Mono.Android's Android.Util.TypedValue (unit conversion).
+namespace Android.Util
+{
+	public class TypedValue
+	{
+		public static float ApplyDimension (ComplexUnitType unit, float value, DisplayMetrics metrics)
+		{
+			switch (unit) {
+			case ComplexUnitType.Dip: return value * metrics.Density;
+			case ComplexUnitType.Sp: return value * metrics.ScaledDensity;
+			case ComplexUnitType.Pt: return value * metrics.Xdpi / 72;
+			case ComplexUnitType.In: return value * metrics.Xdpi;
+			case ComplexUnitType.Mm: return value * metrics.Xdpi / 25.4f;
+			default: return value;
+			}
+		}
+	}
+}
