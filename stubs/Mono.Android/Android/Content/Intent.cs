@@ -7,8 +7,6 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object
 	{
-		static Intent () { StubJvm.Register ("android/content/Intent", "*", BuiltIns.KeyValue); }
-
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref { get { return JNIEnv.FindClass ("android/content/Intent", ref java_class_handle); } }
 

@@ -25,6 +25,7 @@ namespace Android.Runtime
 			});
 			// Key-value stores: Bundle put*/get*, Intent putExtra/get*Extra. Entries are fields named "#key".
 			StubJvm.Register ("android/os/Bundle", "*", KeyValue);
+			StubJvm.Register ("android/content/Intent", "*", KeyValue);
 		}
 
 		internal static object KeyValue (StubCall c)

@@ -8,8 +8,8 @@
 // itself when it returns its own class), getX()/isX() read it, other object-returning methods give a new object of
 // that type, the rest return the type's default. A static field of an enum-like class holds one lasting constant per name.
 //
-// API for other stand-ins (they register in a [ModuleInitializer]; the JVM runs the module initializers of all
-// assemblies that reference Mono.Android when it starts or when they load):
+// API for other stand-ins (they register in a [ModuleInitializer]; on its first call the JVM loads the assemblies in
+// the program's folder and runs the module initializers of those that reference Mono.Android):
 //   StubJvm.Register (javaClass, method, call => result)   stand-in for a Java method ("<init>" for constructors);
 //                                                          call.Self / call.Args (refs as IntPtr handles) / call.String(i) / call.Object<T>(i)
 //                                                          the result may be null, a primitive, a string, an IJavaObject, an IntPtr handle or an array
@@ -17,6 +17,7 @@
 //   StubJvm.Call (handle, method, signature, args…)        a virtual Java call (reaches managed implementors)
 //   StubJvm.GetField / SetField (handle, name[, value])    a Java object's fields (refs as IntPtr handles)
 //   StubJvm.GetPeer (handle), StubJvm.ClassOf (handle)     the managed peer / Java class name of a handle
+//   StubJvm.GetObjectValue (handle)                        a string's text, an array's elements, a collection's managed contents
 // Bound stand-in types carry [Register ("java/name", DoNotGenerateAcw=true)]; a type without it is a user type (an ACW).
 using System;
 using System.Collections;
@@ -92,6 +93,7 @@ namespace Android.Runtime
 			}
 		}
 
+		public static object GetObjectValue (IntPtr handle) { return Obj (handle)?.Value; }
 		public static string ClassOf (IntPtr handle) { var o = Obj (handle); return o == null ? null : o.Class; }
 		public static IJavaObject GetPeer (IntPtr handle) { var o = Obj (handle); return o == null ? null : o.Peer; }
 		public static object GetField (IntPtr handle, string name) { object v = null; Obj (handle)?.Fields.TryGetValue (name, out v); return v; }
@@ -238,20 +240,18 @@ namespace Android.Runtime
 
 		// ---- types and lineage ----
 
+		// Like a classpath: the assemblies in the program's folder are loaded, and the module initializers of those that
+		// reference Mono.Android (the Java SDK stand-ins) run, so their stand-ins are registered before the first call.
 		static void Start ()
 		{
 			if (started)
 				return;
 			started = true;
-			var seen = new HashSet<string> ();
-			var todo = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
-			while (todo.Count > 0) {
-				var a = todo.Dequeue ();
-				foreach (var n in a.GetReferencedAssemblies ()) {
-					if (n.Name.StartsWith ("System") || n.Name.StartsWith ("Microsoft") || n.Name == "mscorlib" || n.Name == "netstandard" || !seen.Add (n.Name))
-						continue;
-					try { todo.Enqueue (Assembly.Load (n)); } catch { }
-				}
+			foreach (var f in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+				var n = System.IO.Path.GetFileName (f);
+				if (n.StartsWith ("System.") || n.StartsWith ("Microsoft.") || n.StartsWith ("xunit") || n.StartsWith ("testhost"))
+					continue;
+				try { Assembly.Load (AssemblyName.GetAssemblyName (f)); } catch { }
 			}
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
 				Prepare (a);
