@@ -1,5 +1,5 @@
 // Stands in for the quiz's own server (Settings.ServerUri) that WebApiClient calls:
-//   GET  settings/{AppName}  -> the remote settings of that app, from settings.json beside this file
+//   GET  settings/{AppName}  -> the remote settings of that app, from RemoteSettings.json beside this file
 //   POST login/facebook      -> {"UserId","Token","TokenExpiryDate"} computed from the posted Facebook token
 // Anything else answers 404. It listens on 127.0.0.1 only.
 using System;
@@ -17,8 +17,8 @@ namespace QuizServer
 {
     public sealed class QuizServer : IDisposable
     {
-        // settings.json as it sits in stubs/QuizServer, so an edit counts at the next request.
-        public static readonly string DefaultSettingsPath = Path.Combine(SourceDir(), "settings.json");
+        // RemoteSettings.json as it sits in stubs/QuizServer, so an edit counts at the next request.
+        public static readonly string DefaultSettingsPath = Path.Combine(SourceDir(), "RemoteSettings.json");
 
         readonly HttpListener listener = new HttpListener();
         readonly string settingsPath;
