@@ -315,9 +315,9 @@ namespace Android.Runtime
 		static List<string> Lineage (string cls, IJavaObject peer)
 		{
 			var list = new List<string> { cls };
-			var t = peer != null ? peer.GetType () : TypeFor (cls);
-			if (t != null)
-				list.AddRange (JavaNames (t));
+			foreach (var t in new [] { TypeFor (cls), peer?.GetType () })
+				if (t != null)
+					list.AddRange (JavaNames (t));
 			list.Add ("java/lang/Object");
 			return list.Distinct ().ToList ();
 		}
