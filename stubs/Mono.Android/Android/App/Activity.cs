@@ -19,6 +19,11 @@ namespace Android.App
 		protected virtual void OnStart () { }
 		protected virtual void OnResume () { }
 		protected virtual void OnPause () { }
+		protected virtual void OnDestroy () { }
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data) { }
+
+		// Records the intent as StartActivity does; the result comes back through OnActivityResult.
+		public virtual void StartActivityForResult (Intent intent, int requestCode) { StartActivity (intent); }
 		public virtual void OnBackPressed () { Finish (); }
 		public virtual void Finish () { IsFinishing = true; }
 	}

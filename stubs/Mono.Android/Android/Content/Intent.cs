@@ -10,6 +10,13 @@ namespace Android.Content
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref { get { return JNIEnv.FindClass ("android/content/Intent", ref java_class_handle); } }
 
+		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionSend = "android.intent.action.SEND";
+		public const string ActionSendto = "android.intent.action.SENDTO";
+		public const string ExtraEmail = "android.intent.extra.EMAIL";
+		public const string ExtraSubject = "android.intent.extra.SUBJECT";
+		public const string ExtraText = "android.intent.extra.TEXT";
+
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Intent () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -18,6 +25,39 @@ namespace Android.Content
 		}
 
 		public Intent (string action) : this () { Action = action; }
+
+		public Intent (string action, Android.Net.Uri uri) : this (action)
+		{
+			Call ("setData", "(Landroid/net/Uri;)Landroid/content/Intent;", new JValue (uri.Handle));
+		}
+
+		public Android.Net.Uri Data {
+			get { return GetObject<Android.Net.Uri> (Call ("getData", "()Landroid/net/Uri;"), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public string DataString { get { return Data?.ToString (); } }
+
+		public string Type {
+			get { return JNIEnv.GetString (Call ("getType", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef); }
+		}
+
+		public Intent SetType (string type)
+		{
+			Call ("setType", "(Ljava/lang/String;)Landroid/content/Intent;", new JValue (JNIEnv.NewString (type)));
+			return this;
+		}
+
+		public Intent PutExtra (string name, string [] value)
+		{
+			Call ("putExtra", "(Ljava/lang/String;[Ljava/lang/String;)Landroid/content/Intent;", new JValue (JNIEnv.NewString (name)), new JValue (JNIEnv.NewArray (value)));
+			return this;
+		}
+
+		public string [] GetStringArrayExtra (string name)
+		{
+			var array = Call ("getStringArrayExtra", "(Ljava/lang/String;)[Ljava/lang/String;", new JValue (JNIEnv.NewString (name)));
+			return array == IntPtr.Zero ? null : JNIEnv.GetArray<string> (array);
+		}
 
 		public Intent (Context packageContext, Type type) : this ()
 		{

@@ -96,8 +96,8 @@ namespace XamarinCommon.Droid.Interfaces
         }
 
         /// <summary>
-        /// Answers "OK" only when the premium product is among the owned in-app purchases,
-        /// otherwise "NONE".
+        /// Answers null (no error) only when the premium product is among the owned in-app
+        /// purchases, otherwise "NONE".
         /// </summary>
         public Task<string> RestorePurchases()
         {
@@ -109,7 +109,7 @@ namespace XamarinCommon.Droid.Interfaces
             
             var items = conn.BillingHandler.GetPurchases("inapp");
 
-            tcs.TrySetResult(items.Any(x => x.ProductId == LogoQuiz.Settings.AndroidPremiumInApp.Id)? "OK" : "NONE");
+            tcs.TrySetResult(items.Any(x => x.ProductId == XamarinCommon.Settings.AndroidPremiumInApp.Id)? null : "NONE");
 
             return tcs.Task;
         }
@@ -161,7 +161,7 @@ namespace XamarinCommon.Droid.Interfaces
         /// </summary>
         void BillingHandler_OnProductPurchased(int response, Purchase purchase, string purchaseData, string purchaseSignature)
         {
-            if(purchase.ProductId != LogoQuiz.Settings.AndroidPremiumInApp.Id)
+            if(purchase.ProductId != XamarinCommon.Settings.AndroidPremiumInApp.Id)
                 if (conn.BillingHandler.ConsumePurchase(purchase))
                         tcs.TrySetResult(null);
                     else

@@ -17,6 +17,12 @@ namespace Android.Content.Res
 			return File.OpenRead (path);
 		}
 
+		public AssetFileDescriptor OpenFd (string fileName)
+		{
+			using (var stream = Open (fileName))
+				return new AssetFileDescriptor (fileName, stream.Length);
+		}
+
 		public string [] List (string path)
 		{
 			var dir = Path.Combine (Folder, path);

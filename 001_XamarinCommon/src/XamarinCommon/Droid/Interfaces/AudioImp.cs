@@ -1,0 +1,27 @@
+using Android.Media;
+using Xamarin.Forms;
+using XamarinCommon.Interfaces;
+using BaseQuiz.ViewModels;
+
+namespace XamarinCommon.Droid.Interfaces
+{
+	/// <summary>
+	/// Plays a sound file from the app's assets, only while the sound option is on.
+	/// </summary>
+	public class AudioImp : IAudio
+	{
+		public void PlaySoundAsync(string FileName, bool Loop = false)
+		{
+			if (!OptionViewModel.sIsSoundOn)
+				return;
+			var fd = Forms.Context.Assets.OpenFd(FileName);
+			var player = new MediaPlayer();
+			player.SetDataSource(fd);
+			player.Looping = Loop;
+			// The player frees itself once the sound has played.
+			player.Completion += (s, e) => player.Release();
+			player.Prepare();
+			player.Start();
+		}
+	}
+}

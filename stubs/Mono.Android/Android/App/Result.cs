@@ -1,0 +1,10 @@
+// Stand-in for Mono.Android's Android.App.Result: an activity's result code.
+namespace Android.App
+{
+	public enum Result
+	{
+		Canceled = 0,
+		FirstUser = 1,
+		Ok = -1
+	}
+}
