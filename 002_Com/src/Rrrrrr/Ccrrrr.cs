@@ -150,7 +150,7 @@ namespace Rrrrrr
 		static IntPtr id_ctor_Lrrrrrr_cccrrr_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='rrrrrr']/class[@name='ccrrrr']/constructor[@name='ccrrrr' and count(parameter)=1 and parameter[1][@type='rrrrrr.cccrrr']]"
 		[Register (".ctor", "(Lrrrrrr/cccrrr;)V", "")]
-		public unsafe Ccrrrr (global::Rrrrrr.Cccrrr p0)
+		public unsafe Ccrrrr (global::Rrrrrr.PlaybackHelper p0)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have set Handle; constructing a second
