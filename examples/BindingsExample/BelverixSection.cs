@@ -66,6 +66,8 @@ namespace BindingsExample
 			Console.WriteLine ("VirtualCurrencyRequester.Create (C# callback).Request (context):");
 			VirtualCurrencyRequester.Create (new PrintingCurrencyCallback ()).Request (context);
 
+			Console.WriteLine ("AdFormat.Values () (a Java array of the constants): " + string.Join (", ", (object []) AdFormat.Values ())
+				+ "; AdFormat.ValueOf (\"INTERSTITIAL\") is AdFormat.Interstitial: " + ReferenceEquals (AdFormat.ValueOf ("INTERSTITIAL"), AdFormat.Interstitial));
 			Console.WriteLine ("requests the SDK stand-in recorded:");
 			foreach (var line in BelverixSdk.AdService.Requests)
 				Console.WriteLine ("  " + line);

@@ -431,11 +431,17 @@ namespace Android.Runtime
 					return ToRef (v);
 				if (type != "L" + name + ";")
 					return IntPtr.Zero;
-				var h = NewObject (name);
-				Obj (h).Fields ["name"] = ToRef (field);
-				Obj (h).Fields ["ordinal"] = c.Fields.Values.OfType<IntPtr> ().Count (x => ClassOf (x) == name);
-				c.Fields [field] = h;
-				return h;
+				// The first constant read creates all that the bound type declares, so ordinals follow its order.
+				var bound = TypeFor (name);
+				var names = bound == null ? new string [0] : bound.GetProperties (BindingFlags.Static | BindingFlags.Public)
+					.Where (p => p.PropertyType == bound).Select (p => (p.GetCustomAttribute<RegisterAttribute> (false) ?? p.GetMethod.GetCustomAttribute<RegisterAttribute> (false))?.Name).Where (n => n != null);
+				foreach (var n in names.Concat (new [] { field }).Where (n => !c.Fields.ContainsKey (n)).ToList ()) {
+					var h = NewObject (name);
+					Obj (h).Fields ["name"] = ToRef (n);
+					Obj (h).Fields ["ordinal"] = c.Fields.Values.OfType<IntPtr> ().Count (x => ClassOf (x) == name);
+					c.Fields [n] = h;
+				}
+				return (IntPtr) c.Fields [field];
 			}
 		}
 
