@@ -144,7 +144,7 @@ namespace Xamarin.Forms.Platform.Android
 						canvas.Record.Add ("failed: " + e.GetType ().Name + ": " + e.Message);
 					}
 					foreach (var op in canvas.Record)
-						sb.AppendLine (indent + "  ~ " + renderer.GetType ().Name + " drew " + op);
+						sb.AppendLine (indent + "  ~ " + renderer.GetType ().Name + " drew " + Escape (op));
 				}
 			}
 			foreach (var child in Platform.Children (element))
