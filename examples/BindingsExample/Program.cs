@@ -10,6 +10,9 @@ namespace BindingsExample
 		static readonly List<KeyValuePair<string, Action>> Sections = new List<KeyValuePair<string, Action>> {
 			new KeyValuePair<string, Action> ("Belverix", BelverixSection.Run),
 			new KeyValuePair<string, Action> ("GCM", GcmSection.Run),
+			new KeyValuePair<string, Action> ("SolveVo", SolveVoSection.Run),
+			new KeyValuePair<string, Action> ("Dalmenex", DalmenexSection.Run),
+			new KeyValuePair<string, Action> ("Cydarix", CydarixSection.Run),
 		};
 
 		static int Main ()
