@@ -71,7 +71,7 @@ namespace AndroidHost
 		Activity activity;
 		Screen screen;
 		string lastText;
-		int intentsSeen, hitsSeen, adsSeen;
+		int intentsSeen, hitsSeen, adsSeen, soundsSeen;
 
 		public Device (TextWriter output)
 		{
@@ -88,15 +88,8 @@ namespace AndroidHost
 			var culture = new CultureInfo (locale);
 			CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
 			CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = culture;
-			// java.util.Locale's default, where the runtime stand-in has it (Locale (language, country); Default or SetDefault).
 			var parts = locale.Split ('-', '_');
-			var type = typeof (Java.Lang.Object).Assembly.GetType ("Java.Util.Locale");
-			var ctor = type?.GetConstructor (new [] { typeof (string), typeof (string) });
-			if (ctor == null)
-				return;
-			var javaLocale = ctor.Invoke (new object [] { parts [0], parts.Length > 1 ? parts [1] : "" });
-			var setter = type.GetProperty ("Default", BindingFlags.Static | BindingFlags.Public)?.SetMethod ?? type.GetMethod ("SetDefault", new [] { type });
-			setter?.Invoke (null, new [] { javaLocale });
+			Java.Util.Locale.Default = new Java.Util.Locale (parts [0], parts.Length > 1 ? parts [1] : "");
 		}
 
 		static Type FindLauncher ()
@@ -196,9 +189,17 @@ namespace AndroidHost
 			var words = line.Split (new [] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			switch (words [0]) {
 			case "tap":
-				int n;
-				if (words.Length < 2 || !int.TryParse (words [1], out n) || screen == null || n < 1 || n > screen.Tappables.Count) {
-					output.WriteLine ("? no tappable element with that number");
+				int n = 0;
+				var what = line.Substring (3).Trim ();
+				if (screen != null && !int.TryParse (what, out n)) {
+					n = 0;
+					// "tap TEXT": the first tappable showing that text, else the first of that type.
+					n = 1 + screen.Tappables.ToList ().FindIndex (e => Text (e) == what);
+					if (n == 0)
+						n = 1 + screen.Tappables.ToList ().FindIndex (e => e.GetType ().Name == what);
+				}
+				if (screen == null || !int.TryParse (what, out _) && n == 0 || n < 1 || n > screen.Tappables.Count) {
+					output.WriteLine ("? no tappable element " + what);
 					return false;
 				}
 				if (platform.Alerts.Count > 0 || platform.ActionSheets.Count > 0) {
@@ -220,9 +221,14 @@ namespace AndroidHost
 				lastText = null;
 				return true;
 			default:
-				output.WriteLine ("? type: tap N | back | wait S | screen | quit | an alert's button (its text or number)");
+				output.WriteLine ("? type: tap N | tap TEXT | back | wait S | screen | quit | an alert's button (its text or number)");
 				return false;
 			}
+		}
+
+		static string Text (Element element)
+		{
+			return (element as Label)?.Text ?? (element as Button)?.Text ?? (element as TextCell)?.Text;
 		}
 
 		bool AnswerAlert (Platform platform, string line)
@@ -339,6 +345,11 @@ namespace AndroidHost
 			lock (hits) {
 				for (; hitsSeen < hits.Count; hitsSeen++)
 					events.Add ("analytics hit " + string.Join (" ", hits [hitsSeen].Select (kv => kv.Key + "=" + kv.Value)));
+			}
+			var sounds = Android.Media.MediaPlayer.Played;
+			lock (sounds) {
+				for (; soundsSeen < sounds.Count; soundsSeen++)
+					events.Add ("sound " + sounds [soundsSeen]);
 			}
 			var ads = BelverixSdk.AdService.Requests;
 			lock (ads) {

@@ -32,6 +32,7 @@ namespace Xamarin.Forms.Platform.Android
 		public readonly Queue<ActionSheetArguments> ActionSheets = new Queue<ActionSheetArguments> ();
 		readonly List<Page> modalStack = new List<Page> ();
 		readonly HashSet<NavigationPage> hooked = new HashSet<NavigationPage> ();
+		readonly HashSet<Page> watched = new HashSet<Page> ();
 		bool syncPosted;
 
 		public Platform (Application application, double width, double height)
@@ -116,6 +117,9 @@ namespace Xamarin.Forms.Platform.Android
 				return;
 			var screen = new Rectangle (0, 0, Width, Height);
 			ShownRoot.Platform = this;
+			// As a device's renderers do, elements added later get their platform (and renderer) at once.
+			if (watched.Add (ShownRoot))
+				ShownRoot.DescendantAdded += (s, e) => Attach (e.Element);
 			Attach (ShownRoot);
 			if (ShownRoot.Bounds != screen)
 				ShownRoot.Layout (screen);

@@ -143,8 +143,8 @@ namespace Xamarin.Forms.Platform.Android
 					} catch (Exception e) {
 						canvas.Record.Add ("failed: " + e.GetType ().Name + ": " + e.Message);
 					}
-					foreach (var op in canvas.Record)
-						sb.AppendLine (indent + "  ~ " + renderer.GetType ().Name + " drew " + Escape (op));
+					if (canvas.Record.Count > 0)
+						sb.AppendLine (indent + "  ~ " + renderer.GetType ().Name + " drew " + Escape (string.Join ("; ", canvas.Record)));
 				}
 			}
 			foreach (var child in Platform.Children (element))
