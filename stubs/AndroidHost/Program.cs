@@ -376,7 +376,7 @@ namespace AndroidHost
 				if (value != null)
 					parts.Add (key.Substring (key.LastIndexOf ('.') + 1).ToLowerInvariant () + "=\"" + value + "\"");
 			}
-			return string.Join (" ", parts);
+			return Screen.Escape (string.Join (" ", parts));
 		}
 	}
 }
