@@ -37,6 +37,10 @@ namespace Xamarin.Forms.Platform.Android
 
 		public Platform (Application application, double width, double height)
 		{
+			if (Current != null) {
+				MessagingCenter.Unsubscribe<Page, AlertArguments> (Current, Page.AlertSignalName);
+				MessagingCenter.Unsubscribe<Page, ActionSheetArguments> (Current, Page.ActionSheetSignalName);
+			}
 			Current = this;
 			Application = application;
 			Width = width;
