@@ -26,7 +26,7 @@ namespace App.Tests
             return phone.Vm<LevelsViewModel>().Levels.Result.Single(l => l.Name == name);
         }
 
-        static QuizViewModel OpenQuiz(Phone phone, int index)
+        internal static QuizViewModel OpenQuiz(Phone phone, int index)
         {
             if (!(phone.Page is QuizLevelPage))
             {
@@ -40,7 +40,7 @@ namespace App.Tests
             return phone.Vm<QuizViewModel>();
         }
 
-        static void Type(Phone phone, QuizViewModel quiz, string letters)
+        internal static void Type(Phone phone, QuizViewModel quiz, string letters)
         {
             foreach (var c in letters)
                 phone.Do(quiz.Keyboard.First(k => k.IsVisible && k.Letter == c).TapCmd);

@@ -25,7 +25,10 @@ namespace App.Tests
         class Launcher : LogoQuiz.Droid.MainActivity
         {
             public void Create() { OnCreate(null); }
+            public void Result(int requestCode, Android.App.Result result) { OnActivityResult(requestCode, result, null); }
         }
+
+        Launcher activity;
 
         public readonly string Home = Directory.CreateTempSubdirectory("logosquiz-phone").FullName;
         readonly string oldHome = Environment.GetEnvironmentVariable("HOME");
@@ -50,8 +53,16 @@ namespace App.Tests
             SoundsBefore = MediaPlayer.Played.Count;
             // A new process has a new main loop, the test thread's context from now on.
             Loop = MainLoop.Prepare();
-            new Launcher().Create();
+            activity = new Launcher();
+            activity.Create();
             Run(() => Page is RootPage);
+        }
+
+        /// <summary>The activity started for a result finishes with this result.</summary>
+        public void ActivityResult(int requestCode, Android.App.Result result)
+        {
+            Loop.Post(() => activity.Result(requestCode, result));
+            Loop.RunUntilQuiet(300, 5000);
         }
 
         public static QuizApp App { get { return QuizApp.Instance; } }
