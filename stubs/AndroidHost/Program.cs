@@ -42,8 +42,14 @@ namespace AndroidHost
 				case "--density": density = float.Parse (value, CultureInfo.InvariantCulture); i++; break;
 				case "--locale": locale = value; i++; break;
 				case "--server": server = value; i++; break;
+				case "--home":
+					// The app keeps its database and settings in $HOME/Documents.
+					Directory.CreateDirectory (value);
+					Environment.SetEnvironmentVariable ("HOME", Path.GetFullPath (value));
+					i++;
+					break;
 				default:
-					output.WriteLine ("usage: AndroidHost [--size WxH] [--density D] [--locale ll-CC] [--server URL] < lines");
+					output.WriteLine ("usage: AndroidHost [--size WxH] [--density D] [--locale ll-CC] [--server URL] [--home DIR] < lines");
 					return 2;
 				}
 			}
@@ -309,7 +315,8 @@ namespace AndroidHost
 			if (text != lastText) {
 				output.WriteLine ("== " + platform.ShownPage?.GetType ().Name + " ==");
 				output.Write (text);
-			}
+			} else if (!onlyIfChanged)
+				output.WriteLine ("(the screen did not change)");
 			lastText = text;
 		}
 
