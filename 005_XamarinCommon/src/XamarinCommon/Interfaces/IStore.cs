@@ -14,7 +14,7 @@ namespace XamarinCommon.Interfaces
 
 	/// <summary>
 	/// In-app billing. PurchaseProduct answers null on success, else the error; RestorePurchases
-	/// answers "OK" when premium is owned.
+	/// answers null when premium is owned, else the error.
 	/// </summary>
 	public interface IStore
 	{
