@@ -1,6 +1,8 @@
 // Stands in for the native measuring of Xamarin.Forms.Platform.Android (Platform.GetNativeSize): a plain text-measure rule.
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -28,6 +30,37 @@ namespace Xamarin.Forms.Platform.Android
 				width = Math.Max (width, w);
 			}
 			return new Size (Math.Ceiling (width), Math.Ceiling (lineCount * fontSize * LineHeight));
+		}
+
+		/// <summary>The pixel size of a PNG or JPEG image source (read from its header), null when it gives no image.</summary>
+		public static Size? BitmapSize (ImageSource source)
+		{
+			Stream stream = null;
+			try {
+				if (source is StreamImageSource streamSource)
+					stream = streamSource.Stream (CancellationToken.None).Result;
+				else if (source is FileImageSource file && File.Exists (file.File))
+					stream = File.OpenRead (file.File);
+				if (stream == null)
+					return null;
+				var memory = new MemoryStream ();
+				stream.CopyTo (memory);
+				var b = memory.ToArray ();
+				if (b.Length >= 24 && b [1] == 'P' && b [2] == 'N' && b [3] == 'G')
+					return new Size ((b [16] << 24) | (b [17] << 16) | (b [18] << 8) | b [19], (b [20] << 24) | (b [21] << 16) | (b [22] << 8) | b [23]);
+				// JPEG: the frame header (SOF0..SOF2) holds height then width.
+				for (int i = 2; b.Length > 1 && b [0] == 0xff && b [1] == 0xd8 && i + 8 < b.Length; i += 2 + ((b [i + 2] << 8) | b [i + 3])) {
+					if (b [i] != 0xff)
+						return null;
+					if (b [i + 1] >= 0xc0 && b [i + 1] <= 0xc2)
+						return new Size ((b [i + 7] << 8) | b [i + 8], (b [i + 5] << 8) | b [i + 6]);
+				}
+				return null;
+			} catch (Exception) {
+				return null;
+			} finally {
+				stream?.Dispose ();
+			}
 		}
 
 		public static SizeRequest Measure (VisualElement view, double widthConstraint, double heightConstraint)
@@ -59,8 +92,10 @@ namespace Xamarin.Forms.Platform.Android
 			case ProgressBar _:
 				size = new Size (100, 4);
 				break;
+			case Image image:
+				size = BitmapSize (image.Source) ?? new Size (0, 0);
+				break;
 			case ActivityIndicator _:
-			case Image _:
 				size = new Size (48, 48);
 				break;
 			default:

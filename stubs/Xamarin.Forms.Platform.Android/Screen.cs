@@ -89,7 +89,9 @@ namespace Xamarin.Forms.Platform.Android
 			case Switch toggle: return toggle.IsToggled ? "on" : "off";
 			case ProgressBar bar: return "progress " + bar.Progress.ToString ("0.##", CultureInfo.InvariantCulture);
 			case ActivityIndicator spinner: return spinner.IsRunning ? "running" : "stopped";
-			case Image image: return image.Source == null ? "no source" : image.Source is FileImageSource file ? "file " + file.File : image.Source is UriImageSource uri ? "uri " + uri.Uri : "image";
+			case Image image:
+				var bitmap = NativeSize.BitmapSize (image.Source);
+				return image.Source == null ? "no source" : (image.Source is FileImageSource file ? "file " + file.File + " " : "") + (bitmap == null ? "(no image)" : "bitmap " + bitmap.Value.Width + "x" + bitmap.Value.Height);
 			case BoxView box: return "color " + Hex (box.Color);
 			case TextCell textCell: return "\"" + Escape (textCell.Text) + "\"" + (string.IsNullOrEmpty (textCell.Detail) ? "" : " \"" + Escape (textCell.Detail) + "\"");
 			case ListView list: return ((ITemplatedItemsView<Cell>)list).TemplatedItems.Count + " rows";
