@@ -226,8 +226,14 @@ namespace AndroidHost
 			case "screen":
 				lastText = null;
 				return true;
+			case "login":
+				// Plays the Facebook SDK handing the app its access token.
+				var login = XamarinCommon.App.Instance.LoginFromFacebook (words.Length > 1 ? words [1] : "");
+				loop.RunUntil (() => login.IsCompleted, 20000);
+				output.WriteLine (login.IsFaulted ? "! login failed: " + login.Exception.InnerException.Message : "* logged in as user " + XamarinCommon.App.Instance.UserId);
+				return true;
 			default:
-				output.WriteLine ("? type: tap N | tap TEXT | back | wait S | screen | quit | an alert's button (its text or number)");
+				output.WriteLine ("? type: tap N | tap TEXT | back | wait S | screen | login TOKEN | quit | an alert's button (its text or number)");
 				return false;
 			}
 		}
