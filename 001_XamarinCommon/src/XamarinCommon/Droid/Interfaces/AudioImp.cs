@@ -6,7 +6,8 @@ using BaseQuiz.ViewModels;
 namespace XamarinCommon.Droid.Interfaces
 {
 	/// <summary>
-	/// Plays a sound file from the app's assets, only while the sound option is on.
+	/// Plays a sound file from the app's assets once, only while the sound option is on. Each
+	/// call gets its own player, so quick taps overlap rather than cut each other off.
 	/// </summary>
 	public class AudioImp : IAudio
 	{
@@ -17,7 +18,6 @@ namespace XamarinCommon.Droid.Interfaces
 			var fd = Forms.Context.Assets.OpenFd(FileName);
 			var player = new MediaPlayer();
 			player.SetDataSource(fd);
-			player.Looping = Loop;
 			// The player frees itself once the sound has played.
 			player.Completion += (s, e) => player.Release();
 			player.Prepare();
