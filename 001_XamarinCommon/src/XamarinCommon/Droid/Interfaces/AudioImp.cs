@@ -11,7 +11,7 @@ namespace XamarinCommon.Droid.Interfaces
 	/// </summary>
 	public class AudioImp : IAudio
 	{
-		public void PlaySoundAsync(string FileName, bool Loop = false)
+		public void PlaySoundAsync(string FileName, bool Overlap = false)
 		{
 			if (!OptionViewModel.sIsSoundOn)
 				return;
