@@ -97,7 +97,7 @@ namespace QuizServer
         {
             var userId = Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(fbToken)), 0, 16).ToLowerInvariant();
             var token = Convert.ToHexString(RandomNumberGenerator.GetBytes(32)).ToLowerInvariant();
-            var expiry = DateTime.UtcNow.AddDays(30).ToString("yyyy-MM-dd HH:mm:ss.fff");
+            var expiry = DateTime.UtcNow.AddDays(30).ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);
             return JsonSerializer.Serialize(new { UserId = userId, Token = token, TokenExpiryDate = expiry });
         }
 
