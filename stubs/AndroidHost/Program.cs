@@ -77,7 +77,7 @@ namespace AndroidHost
 		Activity activity;
 		Screen screen;
 		string lastText;
-		int intentsSeen, hitsSeen, adsSeen, soundsSeen;
+		int intentsSeen, hitsSeen, adsSeen, bannersSeen, soundsSeen;
 
 		public Device (TextWriter output)
 		{
@@ -368,6 +368,11 @@ namespace AndroidHost
 			lock (ads) {
 				for (; adsSeen < ads.Count; adsSeen++)
 					events.Add ("ad request " + ads [adsSeen]);
+			}
+			var banners = Android.Gms.Ads.AdView.Requests;
+			lock (banners) {
+				for (; bannersSeen < banners.Count; bannersSeen++)
+					events.Add ("ad request " + banners [bannersSeen]);
 			}
 			return events;
 		}

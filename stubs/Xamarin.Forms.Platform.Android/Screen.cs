@@ -145,8 +145,7 @@ namespace Xamarin.Forms.Platform.Android
 					} catch (Exception e) {
 						canvas.Record.Add ("failed: " + e.GetType ().Name + ": " + e.Message);
 					}
-					if (canvas.Record.Count > 0)
-						sb.AppendLine (indent + "  ~ " + renderer.GetType ().Name + " drew " + Escape (string.Join ("; ", canvas.Record)));
+					sb.AppendLine (indent + "  ~ " + renderer.GetType ().Name + " drew " + (canvas.Record.Count > 0 ? Escape (string.Join ("; ", canvas.Record)) : "nothing"));
 				}
 			}
 			foreach (var child in Platform.Children (element))

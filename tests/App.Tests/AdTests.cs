@@ -1,8 +1,10 @@
 using System.Linq;
 using Android.Content;
+using Android.Gms.Ads;
 using BaseQuiz.Pages;
 using BaseQuiz.ViewModels;
 using BelverixSdk;
+using Xamarin.InAppBilling;
 using XamarinCommon.Droid.Interfaces;
 using XamarinCommon.ViewModels;
 using Xunit;
@@ -18,6 +20,33 @@ namespace App.Tests
         {
             lock (AdService.Requests)
                 return AdService.Requests.Count(r => r.StartsWith("INTERSTITIAL placement=AfterQuizSuccess"));
+        }
+
+        static int Banners()
+        {
+            lock (AdView.Requests)
+                return AdView.Requests.Count(r => r == "BANNER unit=ADMOB_ANDROID_BANNER_ID_LOGO size=SMART_BANNER -> no fill");
+        }
+
+        [Fact]
+        public void EachPageOfANonPremiumPlayerRequestsTheBannerAndNoneOnceItIsBought()
+        {
+            var before = Banners();
+            using (var phone = new Phone())
+            {
+                phone.Run(() => Banners() == before + 1);
+                AppJobTests.OpenQuiz(phone, 0);
+                var premium = (PremiumViewModel)AppJobTests.Descendants(phone.Page).OfType<BaseQuiz.Views.PremiumView>().Single().BindingContext;
+                BillingService.Approve("premiumlogos");
+                phone.Run(() => premium.PremiumInApp.IsSuccessfullyCompleted);
+                phone.Do(premium.BuyPremiumCmd);
+                Assert.True(Phone.App.IsPremium);
+
+                before = Banners();
+                phone.Open<QuizLevelPage>(() => phone.Vm<QuizViewModel>().navBarViewModel.BackCmd.Execute(null));
+                AppJobTests.OpenQuiz(phone, 1);
+                Assert.Equal(before, Banners());
+            }
         }
 
         [Fact]

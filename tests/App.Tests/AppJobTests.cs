@@ -81,7 +81,10 @@ namespace App.Tests
                 BillingService.Approve("350coinslogos");
                 BuyCoins(phone, store);
                 Assert.Equal(400, Phone.App.UserInfo.Coins);
-                phone.Do(store.CloseCmd);
+                var sounds = MediaPlayer.Played.Count;
+                phone.Loop.Post(() => Screen.Tap(Descendants(store.View).OfType<BaseQuiz.Views.CloseLbl>().Single()));
+                phone.Run(() => !store.View.IsVisible);
+                Assert.Contains("popout.wav", MediaPlayer.Played.Skip(sounds));
 
                 var level2 = LevelRow(phone, 2);
                 phone.Open<QuizLevelPage>(() => level2.LevelTappedCmd.Execute(null));
@@ -193,6 +196,8 @@ namespace App.Tests
             {
                 var first = OpenQuiz(phone, 0);
                 Assert.True(first.rulesViewModel.View.IsVisible);
+                var penPrice = string.Format(BaseLocale.REVEAL_SUB.ToString(), BaseSettings.RemoteSetting.PenPrice);
+                Assert.Contains(Descendants(first.rulesViewModel.View).OfType<Label>(), l => l.Text == penPrice);
                 phone.Open<QuizLevelPage>(() => first.navBarViewModel.BackCmd.Execute(null));
                 var second = OpenQuiz(phone, 1);
                 Assert.False(second.rulesViewModel.View.IsVisible);
@@ -248,7 +253,7 @@ namespace App.Tests
             }
         }
 
-        static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
+        internal static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
         {
             foreach (var child in Platform.Children(element))
             {

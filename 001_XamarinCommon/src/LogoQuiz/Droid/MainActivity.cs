@@ -20,6 +20,7 @@ using XamarinCommon.Droid.Interfaces;
 [assembly: ExportRenderer(typeof(XamarinCommon.Views.RoundedContentView), typeof(XamarinCommon.Droid.Custom.RoundedContentView))]
 [assembly: ExportRenderer(typeof(XamarinCommon.Views.ColorProgressBar), typeof(XamarinCommon.Droid.Custom.ColorProgressBar))]
 [assembly: ExportRenderer(typeof(XamarinCommon.Views.LabelWithFont), typeof(XamarinCommon.Droid.Custom.LabelWithFont))]
+[assembly: ExportRenderer(typeof(XamarinCommon.Views.AdmobBannerView), typeof(XamarinCommon.Droid.Custom.AdmobBannerView))]
 
 namespace LogoQuiz.Droid
 {

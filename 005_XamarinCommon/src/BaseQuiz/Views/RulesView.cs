@@ -142,7 +142,7 @@ namespace BaseQuiz.Views {
      // The variable is reused for each row's subtitle. Each one is a new Label added separately,
      // so the earlier ones stay on screen.
      txtFacebookSub = new Label () { 
-      Text = String.Format(BaseLocale.VIDEO_SUB.ToString(), BaseSettings.RemoteSetting.FacebookEarned),
+      Text = String.Format(BaseLocale.VIDEO_SUB.ToString(), BaseSettings.RemoteSetting.RewardEarned),
       YAlign = TextAlignment.End,
       TextColor = Color.FromHex("#262a2c"),
       FontSize = MyFontSizeConverter.Convert(3)
@@ -173,7 +173,7 @@ namespace BaseQuiz.Views {
      }
 
      txtFacebookSub = new Label () { 
-      Text = String.Format(BaseLocale.REVEAL_SUB.ToString(), BaseSettings.RemoteSetting.FacebookEarned),
+      Text = String.Format(BaseLocale.REVEAL_SUB.ToString(), BaseSettings.RemoteSetting.PenPrice),
       YAlign = TextAlignment.End,
       TextColor = Color.FromHex("#262a2c"),
       FontSize = MyFontSizeConverter.Convert(3)
@@ -202,7 +202,7 @@ namespace BaseQuiz.Views {
 
      }
      txtFacebookSub = new Label () { 
-      Text = String.Format(BaseLocale.TRASH_SUB.ToString(), BaseSettings.RemoteSetting.FacebookEarned),
+      Text = String.Format(BaseLocale.TRASH_SUB.ToString(), BaseSettings.RemoteSetting.TrashPrice),
       YAlign = TextAlignment.End,
       TextColor = Color.FromHex("#262a2c"),
       FontSize = MyFontSizeConverter.Convert(3)

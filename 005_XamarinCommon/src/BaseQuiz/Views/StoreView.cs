@@ -63,8 +63,6 @@ namespace BaseQuiz.Views
                 })
             });
 
-            var abs = new AbsoluteLayout ();
-
             abs.Children.Add (list, AbsoluteConverter.Convert ("5,10,90,80"), AbsoluteLayoutFlags.All);
             // The spinner takes the same rectangle as the list and covers it while loading.
             abs.Children.Add (activityIndicator, AbsoluteConverter.Convert ("5,10,90,80"), AbsoluteLayoutFlags.All);

@@ -38,7 +38,7 @@ namespace Android.Graphics
 		{
 			var s = CurrentStyle + " " + Color;
 			if (CurrentStyle != Style.Fill)
-				s += " w" + StrokeWidth;
+				s += " w" + StrokeWidth.ToString (System.Globalization.CultureInfo.InvariantCulture);
 			if (Xfermode != null)
 				s += " " + Xfermode;
 			return s;

@@ -14,6 +14,6 @@ namespace Android.Graphics
 		public float Width () { return Right - Left; }
 		public float Height () { return Bottom - Top; }
 
-		public override string ToString () { return string.Format ("({0:0.#},{1:0.#})-({2:0.#},{3:0.#})", Left, Top, Right, Bottom); }
+		public override string ToString () { return string.Format (System.Globalization.CultureInfo.InvariantCulture, "({0:0.#},{1:0.#})-({2:0.#},{3:0.#})", Left, Top, Right, Bottom); }
 	}
 }
