@@ -25,7 +25,16 @@ namespace Xamarin.Forms.Platform.Android
 
 		public static MainLoop Prepare ()
 		{
+			var old = Current;
 			Current = new MainLoop { Thread = Thread.CurrentThread };
+			// A new launch in the same process (the tests): the animation ticker's pending frame moves to the new
+			// loop, or the ticker, still running for an unfinished animation, would never tick again.
+			if (old != null)
+				lock (old.gate) {
+					foreach (var t in old.timers.FindAll (t => t.Periodic))
+						Current.timers.Add (new Timer { Due = 0, Action = t.Action, Periodic = true });
+					old.timers.RemoveAll (t => t.Periodic);
+				}
 			SynchronizationContext.SetSynchronizationContext (Current);
 			return Current;
 		}
