@@ -66,6 +66,7 @@ namespace Android.Runtime
 		static readonly Dictionary<string, Delegate> handlers = new Dictionary<string, Delegate> ();
 		static long next = 0x10000;
 		static bool started;
+		static readonly object startGate = new object ();
 
 		static StubJvm ()
 		{
@@ -242,19 +243,23 @@ namespace Android.Runtime
 
 		// Like a classpath: the assemblies in the program's folder are loaded, and the module initializers of those that
 		// reference Mono.Android (the Java SDK stand-ins) run, so their stand-ins are registered before the first call.
+		// A second thread's first call waits until the stand-ins are registered; the starting thread's own calls (from a
+		// module initializer) go on.
 		static void Start ()
 		{
-			if (started)
-				return;
-			started = true;
-			foreach (var f in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
-				var n = System.IO.Path.GetFileName (f);
-				if (n.StartsWith ("System.") || n.StartsWith ("Microsoft.") || n.StartsWith ("xunit") || n.StartsWith ("testhost"))
-					continue;
-				try { Assembly.Load (AssemblyName.GetAssemblyName (f)); } catch { }
+			lock (startGate) {
+				if (started)
+					return;
+				started = true;
+				foreach (var f in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+					var n = System.IO.Path.GetFileName (f);
+					if (n.StartsWith ("System.") || n.StartsWith ("Microsoft.") || n.StartsWith ("xunit") || n.StartsWith ("testhost"))
+						continue;
+					try { Assembly.Load (AssemblyName.GetAssemblyName (f)); } catch { }
+				}
+				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
+					Prepare (a);
 			}
-			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ())
-				Prepare (a);
 		}
 
 		static void Prepare (Assembly a)
