@@ -4,7 +4,6 @@ using Android.Gms.Ads;
 using BaseQuiz.Pages;
 using BaseQuiz.ViewModels;
 using BelverixSdk;
-using Xamarin.InAppBilling;
 using XamarinCommon.Droid.Interfaces;
 using XamarinCommon.ViewModels;
 using Xunit;
@@ -36,11 +35,7 @@ namespace App.Tests
             {
                 phone.Run(() => Banners() == before + 1);
                 AppJobTests.OpenQuiz(phone, 0);
-                var premium = (PremiumViewModel)AppJobTests.Descendants(phone.Page).OfType<BaseQuiz.Views.PremiumView>().Single().BindingContext;
-                BillingService.Approve("premiumlogos");
-                phone.Run(() => premium.PremiumInApp.IsSuccessfullyCompleted);
-                phone.Do(premium.BuyPremiumCmd);
-                Assert.True(Phone.App.IsPremium);
+                AppJobTests.BuyPremium(phone);
 
                 before = Banners();
                 phone.Open<QuizLevelPage>(() => phone.Vm<QuizViewModel>().navBarViewModel.BackCmd.Execute(null));

@@ -52,6 +52,16 @@ namespace App.Tests
             phone.Do(store.CoinsInApp.Result.First().PurchaseCmd);
         }
 
+        /// <summary>Buys premium on the page's premium popup, the purchase approved by the billing stand-in.</summary>
+        internal static void BuyPremium(Phone phone)
+        {
+            var premium = (PremiumViewModel)Descendants(phone.Page).OfType<BaseQuiz.Views.PremiumView>().Single().BindingContext;
+                BillingService.Approve("premiumlogos");
+                phone.Run(() => premium.PremiumInApp.IsSuccessfullyCompleted);
+                phone.Do(premium.BuyPremiumCmd);
+                Assert.True(Phone.App.IsPremium);
+        }
+
         [Fact]
         public void StartReachesTheRootPageWithFiftyCoinsAndTheLevelsSeeded()
         {
@@ -115,11 +125,7 @@ namespace App.Tests
             using (var phone = new Phone())
             {
                 var quiz = OpenQuiz(phone, 0);
-                var premium = (PremiumViewModel)Descendants(phone.Page).OfType<BaseQuiz.Views.PremiumView>().First().BindingContext;
-                BillingService.Approve("premiumlogos");
-                phone.Run(() => premium.PremiumInApp.IsSuccessfullyCompleted);
-                phone.Do(premium.BuyPremiumCmd);
-                Assert.True(Phone.App.IsPremium);
+                BuyPremium(phone);
 
                 Phone.App.IsPremium = false;
                 phone.Do(quiz.optionViewModel.RestoreCmd);
@@ -253,7 +259,7 @@ namespace App.Tests
             }
         }
 
-        internal static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
+        static System.Collections.Generic.IEnumerable<Element> Descendants(Element element)
         {
             foreach (var child in Platform.Children(element))
             {

@@ -287,11 +287,7 @@ namespace App.Tests
             {
                 LaunchWithSetting(phone, new { InterstitielFrequency = 1 });
                 var quiz = AppJobTests.OpenQuiz(phone, 0);
-                var premium = (PremiumViewModel)Descendants(phone.Page).OfType<PremiumView>().Single().BindingContext;
-                BillingService.Approve("premiumlogos");
-                phone.Run(() => premium.PremiumInApp.IsSuccessfullyCompleted);
-                phone.Do(premium.BuyPremiumCmd);
-                Assert.True(Phone.App.IsPremium);
+                AppJobTests.BuyPremium(phone);
 
                 var before = Requests("INTERSTITIAL");
                 AppJobTests.Type(phone, quiz, "DUMEX");
