@@ -56,10 +56,10 @@ namespace App.Tests
         internal static void BuyPremium(Phone phone)
         {
             var premium = (PremiumViewModel)Descendants(phone.Page).OfType<BaseQuiz.Views.PremiumView>().Single().BindingContext;
-                BillingService.Approve("premiumlogos");
-                phone.Run(() => premium.PremiumInApp.IsSuccessfullyCompleted);
-                phone.Do(premium.BuyPremiumCmd);
-                Assert.True(Phone.App.IsPremium);
+            BillingService.Approve("premiumlogos");
+            phone.Run(() => premium.PremiumInApp.IsSuccessfullyCompleted);
+            phone.Do(premium.BuyPremiumCmd);
+            Assert.True(Phone.App.IsPremium);
         }
 
         [Fact]
