@@ -45,36 +45,6 @@ namespace Android.Runtime
 		public static bool CallNonvirtualBooleanMethod (IntPtr o, IntPtr c, IntPtr id) { return N (o, c, id, null).z; }
 		public static bool CallNonvirtualBooleanMethod (IntPtr o, IntPtr c, IntPtr id, JValue* a) { return N (o, c, id, A (id, a)).z; }
 		public static bool CallNonvirtualBooleanMethod (IntPtr o, IntPtr c, IntPtr id, params JValue [] a) { return N (o, c, id, a).z; }
-		public static bool CallStaticBooleanMethod (IntPtr c, IntPtr id) { return S (c, id, null).z; }
-		public static bool CallStaticBooleanMethod (IntPtr c, IntPtr id, JValue* a) { return S (c, id, A (id, a)).z; }
-		public static bool CallStaticBooleanMethod (IntPtr c, IntPtr id, params JValue [] a) { return S (c, id, a).z; }
-		public static sbyte CallByteMethod (IntPtr o, IntPtr id) { return V (o, id, null).b; }
-		public static sbyte CallByteMethod (IntPtr o, IntPtr id, JValue* a) { return V (o, id, A (id, a)).b; }
-		public static sbyte CallByteMethod (IntPtr o, IntPtr id, params JValue [] a) { return V (o, id, a).b; }
-		public static sbyte CallNonvirtualByteMethod (IntPtr o, IntPtr c, IntPtr id) { return N (o, c, id, null).b; }
-		public static sbyte CallNonvirtualByteMethod (IntPtr o, IntPtr c, IntPtr id, JValue* a) { return N (o, c, id, A (id, a)).b; }
-		public static sbyte CallNonvirtualByteMethod (IntPtr o, IntPtr c, IntPtr id, params JValue [] a) { return N (o, c, id, a).b; }
-		public static sbyte CallStaticByteMethod (IntPtr c, IntPtr id) { return S (c, id, null).b; }
-		public static sbyte CallStaticByteMethod (IntPtr c, IntPtr id, JValue* a) { return S (c, id, A (id, a)).b; }
-		public static sbyte CallStaticByteMethod (IntPtr c, IntPtr id, params JValue [] a) { return S (c, id, a).b; }
-		public static char CallCharMethod (IntPtr o, IntPtr id) { return V (o, id, null).c; }
-		public static char CallCharMethod (IntPtr o, IntPtr id, JValue* a) { return V (o, id, A (id, a)).c; }
-		public static char CallCharMethod (IntPtr o, IntPtr id, params JValue [] a) { return V (o, id, a).c; }
-		public static char CallNonvirtualCharMethod (IntPtr o, IntPtr c, IntPtr id) { return N (o, c, id, null).c; }
-		public static char CallNonvirtualCharMethod (IntPtr o, IntPtr c, IntPtr id, JValue* a) { return N (o, c, id, A (id, a)).c; }
-		public static char CallNonvirtualCharMethod (IntPtr o, IntPtr c, IntPtr id, params JValue [] a) { return N (o, c, id, a).c; }
-		public static char CallStaticCharMethod (IntPtr c, IntPtr id) { return S (c, id, null).c; }
-		public static char CallStaticCharMethod (IntPtr c, IntPtr id, JValue* a) { return S (c, id, A (id, a)).c; }
-		public static char CallStaticCharMethod (IntPtr c, IntPtr id, params JValue [] a) { return S (c, id, a).c; }
-		public static short CallShortMethod (IntPtr o, IntPtr id) { return V (o, id, null).s; }
-		public static short CallShortMethod (IntPtr o, IntPtr id, JValue* a) { return V (o, id, A (id, a)).s; }
-		public static short CallShortMethod (IntPtr o, IntPtr id, params JValue [] a) { return V (o, id, a).s; }
-		public static short CallNonvirtualShortMethod (IntPtr o, IntPtr c, IntPtr id) { return N (o, c, id, null).s; }
-		public static short CallNonvirtualShortMethod (IntPtr o, IntPtr c, IntPtr id, JValue* a) { return N (o, c, id, A (id, a)).s; }
-		public static short CallNonvirtualShortMethod (IntPtr o, IntPtr c, IntPtr id, params JValue [] a) { return N (o, c, id, a).s; }
-		public static short CallStaticShortMethod (IntPtr c, IntPtr id) { return S (c, id, null).s; }
-		public static short CallStaticShortMethod (IntPtr c, IntPtr id, JValue* a) { return S (c, id, A (id, a)).s; }
-		public static short CallStaticShortMethod (IntPtr c, IntPtr id, params JValue [] a) { return S (c, id, a).s; }
 		public static int CallIntMethod (IntPtr o, IntPtr id) { return V (o, id, null).i; }
 		public static int CallIntMethod (IntPtr o, IntPtr id, JValue* a) { return V (o, id, A (id, a)).i; }
 		public static int CallIntMethod (IntPtr o, IntPtr id, params JValue [] a) { return V (o, id, a).i; }
@@ -90,62 +60,37 @@ namespace Android.Runtime
 		public static long CallNonvirtualLongMethod (IntPtr o, IntPtr c, IntPtr id) { return N (o, c, id, null).j; }
 		public static long CallNonvirtualLongMethod (IntPtr o, IntPtr c, IntPtr id, JValue* a) { return N (o, c, id, A (id, a)).j; }
 		public static long CallNonvirtualLongMethod (IntPtr o, IntPtr c, IntPtr id, params JValue [] a) { return N (o, c, id, a).j; }
-		public static long CallStaticLongMethod (IntPtr c, IntPtr id) { return S (c, id, null).j; }
-		public static long CallStaticLongMethod (IntPtr c, IntPtr id, JValue* a) { return S (c, id, A (id, a)).j; }
-		public static long CallStaticLongMethod (IntPtr c, IntPtr id, params JValue [] a) { return S (c, id, a).j; }
 		public static float CallFloatMethod (IntPtr o, IntPtr id) { return V (o, id, null).f; }
 		public static float CallFloatMethod (IntPtr o, IntPtr id, JValue* a) { return V (o, id, A (id, a)).f; }
 		public static float CallFloatMethod (IntPtr o, IntPtr id, params JValue [] a) { return V (o, id, a).f; }
 		public static float CallNonvirtualFloatMethod (IntPtr o, IntPtr c, IntPtr id) { return N (o, c, id, null).f; }
 		public static float CallNonvirtualFloatMethod (IntPtr o, IntPtr c, IntPtr id, JValue* a) { return N (o, c, id, A (id, a)).f; }
 		public static float CallNonvirtualFloatMethod (IntPtr o, IntPtr c, IntPtr id, params JValue [] a) { return N (o, c, id, a).f; }
-		public static float CallStaticFloatMethod (IntPtr c, IntPtr id) { return S (c, id, null).f; }
-		public static float CallStaticFloatMethod (IntPtr c, IntPtr id, JValue* a) { return S (c, id, A (id, a)).f; }
-		public static float CallStaticFloatMethod (IntPtr c, IntPtr id, params JValue [] a) { return S (c, id, a).f; }
 		public static double CallDoubleMethod (IntPtr o, IntPtr id) { return V (o, id, null).d; }
 		public static double CallDoubleMethod (IntPtr o, IntPtr id, JValue* a) { return V (o, id, A (id, a)).d; }
 		public static double CallDoubleMethod (IntPtr o, IntPtr id, params JValue [] a) { return V (o, id, a).d; }
-		public static double CallNonvirtualDoubleMethod (IntPtr o, IntPtr c, IntPtr id) { return N (o, c, id, null).d; }
-		public static double CallNonvirtualDoubleMethod (IntPtr o, IntPtr c, IntPtr id, JValue* a) { return N (o, c, id, A (id, a)).d; }
-		public static double CallNonvirtualDoubleMethod (IntPtr o, IntPtr c, IntPtr id, params JValue [] a) { return N (o, c, id, a).d; }
-		public static double CallStaticDoubleMethod (IntPtr c, IntPtr id) { return S (c, id, null).d; }
-		public static double CallStaticDoubleMethod (IntPtr c, IntPtr id, JValue* a) { return S (c, id, A (id, a)).d; }
-		public static double CallStaticDoubleMethod (IntPtr c, IntPtr id, params JValue [] a) { return S (c, id, a).d; }
 
 		public static IntPtr GetObjectField (IntPtr o, IntPtr id) { var v = GetF (o, id); return StubJvm.ToRef (v); }
 		public static IntPtr GetStaticObjectField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return StubJvm.ToRef (v); }
 		public static void SetField (IntPtr o, IntPtr id, IntPtr value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, IntPtr value) { SetSF (c, id, value); }
 		public static bool GetBooleanField (IntPtr o, IntPtr id) { var v = GetF (o, id); return v != null && Convert.ToBoolean (v); }
-		public static bool GetStaticBooleanField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return v != null && Convert.ToBoolean (v); }
 		public static void SetField (IntPtr o, IntPtr id, bool value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, bool value) { SetSF (c, id, value); }
-		public static sbyte GetByteField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToSByte (v ?? 0); }
-		public static sbyte GetStaticByteField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToSByte (v ?? 0); }
 		public static void SetField (IntPtr o, IntPtr id, sbyte value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, sbyte value) { SetSF (c, id, value); }
-		public static char GetCharField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToChar (v ?? '\0'); }
-		public static char GetStaticCharField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToChar (v ?? '\0'); }
 		public static void SetField (IntPtr o, IntPtr id, char value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, char value) { SetSF (c, id, value); }
-		public static short GetShortField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToInt16 (v ?? 0); }
-		public static short GetStaticShortField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToInt16 (v ?? 0); }
 		public static void SetField (IntPtr o, IntPtr id, short value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, short value) { SetSF (c, id, value); }
 		public static int GetIntField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToInt32 (v ?? 0); }
 		public static int GetStaticIntField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToInt32 (v ?? 0); }
 		public static void SetField (IntPtr o, IntPtr id, int value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, int value) { SetSF (c, id, value); }
-		public static long GetLongField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToInt64 (v ?? 0); }
-		public static long GetStaticLongField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToInt64 (v ?? 0); }
 		public static void SetField (IntPtr o, IntPtr id, long value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, long value) { SetSF (c, id, value); }
-		public static float GetFloatField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToSingle (v ?? 0); }
-		public static float GetStaticFloatField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToSingle (v ?? 0); }
 		public static void SetField (IntPtr o, IntPtr id, float value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, float value) { SetSF (c, id, value); }
-		public static double GetDoubleField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToDouble (v ?? 0); }
-		public static double GetStaticDoubleField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToDouble (v ?? 0); }
 		public static void SetField (IntPtr o, IntPtr id, double value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, double value) { SetSF (c, id, value); }
 	}
