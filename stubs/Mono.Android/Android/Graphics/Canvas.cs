@@ -1,10 +1,12 @@
 // Stands in for Mono.Android's Android.Graphics.Canvas: records what is drawn on it, one line per drawing call.
 using System.Collections.Generic;
 using System.Globalization;
+using Android.Runtime;
 
 namespace Android.Graphics
 {
-	public class Canvas
+	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
+	public class Canvas : Java.Lang.Object
 	{
 		readonly Bitmap bitmap;
 		readonly List<string> record;

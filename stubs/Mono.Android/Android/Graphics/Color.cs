@@ -16,6 +16,8 @@ namespace Android.Graphics
 		public byte G { get { return (byte)(argb >> 8); } }
 		public byte B { get { return (byte)argb; } }
 
+		public static Color Black { get { return new Color (unchecked ((int) 0xff000000)); } }
+
 		public int ToArgb () { return argb; }
 
 		public static Color Argb (int a, int r, int g, int b) { return new Color ((byte)r, (byte)g, (byte)b, (byte)a); }

@@ -84,18 +84,21 @@ namespace XamarinCommon.Droid.Custom
 
 	    public override void Draw(Canvas canvas)
 	    {
-	        // A new full-size bitmap is allocated on every draw.
+	        // A new full-size bitmap is allocated on every draw and disposed afterwards.
 	        Bitmap bmp = Bitmap.CreateBitmap(canvas.Width, canvas.Height, Bitmap.Config.Argb8888);
 	        Canvas myCanvas = new Canvas(bmp);
 	        base.Draw(myCanvas);
 
-	        // The mask is built only once, so later size changes keep the first size.
-	        if(maskBitmap == null){
+	        // The mask is rebuilt whenever the size changes.
+	        if(maskBitmap == null || maskBitmap.Width != canvas.Width || maskBitmap.Height != canvas.Height){
+	            maskBitmap?.Dispose();
 	            maskBitmap = createMask(canvas.Width, canvas.Height);
 	        }
 
 	        myCanvas.DrawBitmap(maskBitmap, 0f, 0f, maskPaint);
 	        canvas.DrawBitmap(bmp, 0, 0, paint);
+	        myCanvas.Dispose();
+	        bmp.Dispose();
 	    }
 
 
@@ -105,7 +108,7 @@ namespace XamarinCommon.Droid.Custom
 	        Canvas canvas = new Canvas(bmp);
 
 	        Paint p = new Paint(PaintFlags.AntiAlias);
-	        p.Color = Element.BackgroundColor.ToAndroid();
+	        p.Color = Android.Graphics.Color.Black;
 
 	        // Fills the whole area, then clears the rounded rectangle, leaving only the four
 	        // corners opaque, and only those get erased.
