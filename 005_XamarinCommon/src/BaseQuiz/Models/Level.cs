@@ -149,9 +149,9 @@ namespace BaseQuiz.Models
 					" inner join"+
 					" ("+
 					" select c.[Id], 1.0*count(a.[Id])/count(b.[Id]) as [Progress], count(b.[Id]) as [NbQuiz] from [Quiz] as b"+
-					" left outer join [UserQuiz] as a on a.[Quiz]=b.[Id]" +
+					" left outer join [UserQuiz] as a on a.[Quiz]=b.[Id] and a.[User]"+userParam +
 					" inner join [Level] as c on b.[Level]= c.[Id]" +
-					" where (b.[Lang] is null or b.[Lang]='' or b.[Lang]='en') and a.[User]"+userParam +
+					" where (b.[Lang] is null or b.[Lang]='' or b.[Lang]='en')" +
 					" group by c.[Id]" +
 					" ) as P on L.[Id]=P.[Id]"+
 					" left outer join"+
