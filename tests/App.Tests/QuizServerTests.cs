@@ -121,6 +121,16 @@ namespace App.Tests
                 var coins = SingletonViewModel.Instance.RefreshCoins(5);
                 phone.Run(() => coins.IsCompleted);
                 Assert.Equal(55, phone.Query<UserInfo>("select * from [UserInfo] where [User]=?", user).Coins);
+
+                // Logged in, the levels page still lists every level and a level's grid all its logos.
+                phone.Open<LevelsPage>(() => phone.Vm<RootViewModel>().PlayCmd.Execute(null));
+                phone.Run(() => phone.Vm<LevelsViewModel>().Levels.IsSuccessfullyCompleted);
+                var levels = phone.Vm<LevelsViewModel>().Levels.Result;
+                Assert.Equal(5, levels.Count);
+                phone.Open<QuizLevelPage>(() => levels.Single(l => l.Name == 1).LevelTappedCmd.Execute(null));
+                var grid = phone.Vm<QuizLevelViewModel>();
+                phone.Run(() => grid.Quizzes.IsSuccessfullyCompleted);
+                Assert.Equal(50, grid.Quizzes.Result.Count);
             }
         }
 

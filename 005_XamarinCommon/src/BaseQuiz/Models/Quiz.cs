@@ -80,13 +80,13 @@ namespace BaseQuiz.Models
             // IsSolved is 1 when a UserQuiz row joins to the quiz, else 0. A quiz with null or
             // empty Lang shows in every language.
             string qry = @"select a.[Id], a.[Answer], a.[Image], case when b.[id] is null then 0 else 1 end as [IsSolved], a.[Level]" + P1 + @" from [Quiz] as a
-                    left outer join [UserQuiz] as b on b.[Quiz]=a.[Id]
-                    where a.[Level] =? and (a.[Lang] is null or a.[Lang]='' or a.[Lang]=?) and b.[User]" + UserComparer;
-            // Arguments follow placeholder order: level, language, then the user id only when the
-            // "=?" form was chosen.
+                    left outer join [UserQuiz] as b on b.[Quiz]=a.[Id] and b.[User]" + UserComparer + @"
+                    where a.[Level] =? and (a.[Lang] is null or a.[Lang]='' or a.[Lang]=?)";
+            // Arguments follow placeholder order: the user id only when the "=?" form was chosen,
+            // then level, language.
             var args = new List<object> { LevelId, LocaleTxt.NetLanguage };
             if (App.Instance.UserId != null)
-                args.Add(App.Instance.UserId);
+                args.Insert(0, App.Instance.UserId);
             return await App.Instance.SqlClient.GetCollectionFromQueryAsync<Quiz>(qry, args.ToArray());
         }
 
