@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using BaseQuiz.Models;
 using BaseQuiz.ViewModels;
@@ -14,6 +15,9 @@ namespace BaseQuiz.Pages
 {
 	public class QuizPage : TemplatePage
 	{
+		private int bounceRun;
+		private readonly List<VisualElement> bounceViews = new List<VisualElement>();
+
 		public QuizPage() : base(typeof(QuizViewModel))
 		{
 			AbsoluteLayout contentLayout = new AbsoluteLayout();
@@ -186,6 +190,7 @@ namespace BaseQuiz.Pages
             contentLayout.Children.Add(PenBtn, new Rectangle(iconMarginX2B, toolbarHeight + 2 * iconSizeMarginY + iconSize, iconWidth, iconSize));
             // Not awaited. The animation loop runs on its own while the constructor goes on.
             Bounce(PenBtn, true, 10000);
+            bounceViews.Add(PenBtn);
 
 
             var TrashBtn = new TrashBtn("trash_InQuiz");
@@ -202,6 +207,7 @@ namespace BaseQuiz.Pages
             });
             contentLayout.Children.Add(TrashBtn, new Rectangle(iconMarginX2B, toolbarHeight + 3 * iconSizeMarginY + 2 * iconSize, iconWidth, iconSize));
             Bounce(TrashBtn, true, 10000);
+            bounceViews.Add(TrashBtn);
 
 
             var count = quiz.Answer.Length;
@@ -345,15 +351,30 @@ namespace BaseQuiz.Pages
 		}
         /// <summary>
         /// Waits delay ms, lifts the element 10 units, then drops it back with a bounce. With
-        /// Repeat set it never ends on its own. The repeat call is not awaited, so each cycle
+        /// Repeat set it runs until the page disappears. The repeat call is not awaited, so each cycle
         /// returns at its first await and the calls do not pile up on the stack.
         /// </summary>
         private async Task Bounce(VisualElement el, bool Repeat, int delay)
         {
+            var run = bounceRun;
             await Task.Delay(delay);
+            if (run != bounceRun) { return; }
             await el.TranslateTo(0, -10, 500, Easing.CubicIn);
             await el.TranslateTo(0, 0, 1000, Easing.BounceOut);
-            if (Repeat) { Bounce(el, Repeat, delay); }
+            if (Repeat && run == bounceRun) { Bounce(el, Repeat, delay); }
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            bounceRun++;
+            foreach (var v in bounceViews) { Bounce(v, true, 10000); }
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            bounceRun++;
         }
 	}
 }
