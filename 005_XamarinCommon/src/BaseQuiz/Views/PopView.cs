@@ -69,9 +69,6 @@ namespace BaseQuiz.Views
             });
             abs.Children.Add(popX);
             #endregion
-            abs.Children.Add(background);
-            abs.Children.Add(lbl);
-            abs.Children.Add(popX);
             Content = abs;
         }
         #region layout
