@@ -81,12 +81,11 @@ namespace AdSdks
 			// Playback moves the state only once haptics are open.
 			foreach (var (method, state) in new [] { ("play", "PLAYING"), ("pause", "PAUSED"), ("resume", "PLAYING"), ("stop", "STOPPED"),
 				("seek", null), ("update", null), ("mute", null), ("unmute", null) }) {
-				var s = state;
 				StubJvm.Register (Sdk, method, call => {
 					if (HasStatus (call.Self, "NOT_INITIALIZED", "DISPOSED"))
 						return Invalid;
-					if (s != null)
-						SetStatus (call.Self, s);
+					if (state != null)
+						SetStatus (call.Self, state);
 					return Success;
 				});
 			}

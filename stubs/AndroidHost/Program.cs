@@ -198,13 +198,12 @@ namespace AndroidHost
 				int n = 0;
 				var what = line.Substring (3).Trim ();
 				if (screen != null && !int.TryParse (what, out n)) {
-					n = 0;
 					// "tap TEXT": the first tappable showing that text, else the first of that type.
 					n = 1 + screen.Tappables.ToList ().FindIndex (e => Text (e) == what);
 					if (n == 0)
 						n = 1 + screen.Tappables.ToList ().FindIndex (e => e.GetType ().Name == what);
 				}
-				if (screen == null || !int.TryParse (what, out _) && n == 0 || n < 1 || n > screen.Tappables.Count) {
+				if (screen == null || n < 1 || n > screen.Tappables.Count) {
 					output.WriteLine ("? no tappable element " + what);
 					return false;
 				}

@@ -44,9 +44,8 @@ namespace BelverixSdk
 		internal static void Install ()
 		{
 			foreach (var cls in formats.Keys.Concat (new [] { "com/belverix/requesters/VirtualCurrencyRequester" })) {
-				var c = cls;
-				StubJvm.Register (c, "create", call => {
-					var r = StubJvm.NewObject (c);
+				StubJvm.Register (cls, "create", call => {
+					var r = StubJvm.NewObject (cls);
 					StubJvm.SetField (r, "callback", call.Ref (0));
 					StubJvm.SetField (r, "parameters", new Dictionary<string, string> ());
 					return r;

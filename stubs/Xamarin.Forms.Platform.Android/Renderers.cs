@@ -190,7 +190,7 @@ namespace Xamarin.Forms.Platform.Android
 			if (Control == null)
 				SetNativeControl (new global::Android.Widget.ProgressBar (Context) { Indeterminate = false, Max = 10000 });
 			if (e.NewElement != null)
-				Control.Progress = (int)(e.NewElement.Progress * 10000);
+				Control.Progress = (int)(e.NewElement.Progress * Control.Max);
 			base.OnElementChanged (e);
 		}
 
@@ -198,7 +198,7 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			base.OnElementPropertyChanged (sender, e);
 			if (e.PropertyName == ProgressBar.ProgressProperty.PropertyName)
-				Control.Progress = (int)(Element.Progress * 10000);
+				Control.Progress = (int)(Element.Progress * Control.Max);
 		}
 	}
 

@@ -12,7 +12,7 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		public string Text { get; private set; }
 
-		/// <summary>The tappable elements in printed order: [1] is Taps[0].</summary>
+		/// <summary>The tappable elements in printed order: [1] is Tappables[0].</summary>
 		public IList<Element> Tappables { get; } = new List<Element> ();
 
 		readonly StringBuilder sb = new StringBuilder ();

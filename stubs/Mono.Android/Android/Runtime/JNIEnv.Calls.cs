@@ -70,8 +70,8 @@ namespace Android.Runtime
 		public static double CallDoubleMethod (IntPtr o, IntPtr id, JValue* a) { return V (o, id, A (id, a)).d; }
 		public static double CallDoubleMethod (IntPtr o, IntPtr id, params JValue [] a) { return V (o, id, a).d; }
 
-		public static IntPtr GetObjectField (IntPtr o, IntPtr id) { var v = GetF (o, id); return StubJvm.ToRef (v); }
-		public static IntPtr GetStaticObjectField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return StubJvm.ToRef (v); }
+		public static IntPtr GetObjectField (IntPtr o, IntPtr id) { return StubJvm.ToRef (GetF (o, id)); }
+		public static IntPtr GetStaticObjectField (IntPtr c, IntPtr id) { return StubJvm.ToRef (GetSF (c, id)); }
 		public static void SetField (IntPtr o, IntPtr id, IntPtr value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, IntPtr value) { SetSF (c, id, value); }
 		public static bool GetBooleanField (IntPtr o, IntPtr id) { var v = GetF (o, id); return v != null && Convert.ToBoolean (v); }
@@ -83,8 +83,8 @@ namespace Android.Runtime
 		public static void SetStaticField (IntPtr c, IntPtr id, char value) { SetSF (c, id, value); }
 		public static void SetField (IntPtr o, IntPtr id, short value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, short value) { SetSF (c, id, value); }
-		public static int GetIntField (IntPtr o, IntPtr id) { var v = GetF (o, id); return Convert.ToInt32 (v ?? 0); }
-		public static int GetStaticIntField (IntPtr c, IntPtr id) { var v = GetSF (c, id); return Convert.ToInt32 (v ?? 0); }
+		public static int GetIntField (IntPtr o, IntPtr id) { return Convert.ToInt32 (GetF (o, id) ?? 0); }
+		public static int GetStaticIntField (IntPtr c, IntPtr id) { return Convert.ToInt32 (GetSF (c, id) ?? 0); }
 		public static void SetField (IntPtr o, IntPtr id, int value) { SetF (o, id, value); }
 		public static void SetStaticField (IntPtr c, IntPtr id, int value) { SetSF (c, id, value); }
 		public static void SetField (IntPtr o, IntPtr id, long value) { SetF (o, id, value); }

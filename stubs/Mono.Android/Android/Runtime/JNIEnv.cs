@@ -29,10 +29,8 @@ namespace Android.Runtime
 
 		static string FieldName (IntPtr id, out string sig)
 		{
-			var s = StubJvm.SigOf (id);
-			var name = StubJvm.NameOf (id);
-			sig = s;
-			return name;
+			sig = StubJvm.SigOf (id);
+			return StubJvm.NameOf (id);
 		}
 
 		static object GetF (IntPtr o, IntPtr id) { return StubJvm.GetField (o, FieldName (id, out _)); }
