@@ -24,7 +24,7 @@ namespace BaseQuiz.Models
 
 						if(emptyCell != null)
 						{
-							DependencyService.Get<IAudio>().PlaySoundAsync ("button2.wav", true);
+							DependencyService.Get<IAudio>().PlaySoundAsync (SoundFiles.Button, true);
 							emptyCell.Letter = Letter;
 							IsVisible = false;
 							emptyCell.KeyboardIndex = Index;
@@ -33,13 +33,13 @@ namespace BaseQuiz.Models
 							{
 								if(new String(Qvm.Suggestion.Select(x=>x.Letter??' ').ToArray()) == Qvm.Answer)
 								{
-									DependencyService.Get<IAudio>().PlaySoundAsync ("applause.wav", false);
+									DependencyService.Get<IAudio>().PlaySoundAsync (SoundFiles.Applause, false);
 									await Qvm.RefreshCoinsWhenSolved();
 								}
 								else
 								{
 									Qvm.IsBadAnswerVisible = true;
-									DependencyService.Get<IAudio>().PlaySoundAsync ("bong.wav", false);
+									DependencyService.Get<IAudio>().PlaySoundAsync (SoundFiles.Bong, false);
 									await Task.Delay(2000);
 									Qvm.IsBadAnswerVisible = false;
 								}

@@ -18,7 +18,7 @@ namespace BaseQuiz.Models
 			abs.GestureRecognizers.Add(new TapGestureRecognizer(){Command =
 				new Command(async (o)=>
 					{
-						DependencyService.Get<XamarinCommon.Interfaces.IAudio>().PlaySoundAsync("button2.wav", false);
+						DependencyService.Get<XamarinCommon.Interfaces.IAudio>().PlaySoundAsync(XamarinCommon.Interfaces.SoundFiles.Button, false);
 						await abs.ScaleTo(0.95, 50, Easing.CubicOut);
 						await abs.ScaleTo(1, 50, Easing.CubicIn);
 						level.LevelTappedCmd.Execute(null);

@@ -70,7 +70,7 @@ namespace BaseQuiz.Models
             {
                 Command = new Command(async (object o) =>
                 {
-                    DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav", false);
+                    DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button, false);
                     // Press feedback: shrink to 95% over 50 ms and back over 50 ms, and only then
                     // run the purchase.
                     await abs.ScaleTo(0.95, 50, Easing.CubicOut);

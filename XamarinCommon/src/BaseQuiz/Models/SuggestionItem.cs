@@ -93,7 +93,7 @@ namespace BaseQuiz.Models
                     // A disabled or empty slot ignores taps.
                     if (IsEnabled == false || Letter == null)
                         return;
-                        DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav", true);
+                        DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button, true);
                         // Clearing the slot and showing the key again returns the letter to the
                         // keyboard. KeyboardIndex must be a valid index into Qvm.Keyboard.
                         Letter = null;

@@ -59,7 +59,7 @@ namespace BaseQuiz.Pages
 
 				img.GestureRecognizers.Add (new TapGestureRecognizer { 
 					Command = new Command (async o => {
-						DependencyService.Get<IAudio> ().PlaySoundAsync ("button2.wav");
+						DependencyService.Get<IAudio> ().PlaySoundAsync (SoundFiles.Button);
 
 						await img.ScaleTo (0.95, 50, Easing.CubicOut);
 						await img.ScaleTo (1, 50, Easing.CubicIn);

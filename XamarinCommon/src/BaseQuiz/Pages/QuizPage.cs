@@ -103,7 +103,7 @@ namespace BaseQuiz.Pages
                     // IsFacebookEnabled is false does nothing.
                     if (facebookBtn.IsEnabled)
                     {
-                        DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+                        DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
                         await facebookBtn.ScaleTo(.95, 50, Easing.CubicOut);
                         await facebookBtn.ScaleTo(1, 50, Easing.CubicIn);
 
@@ -123,7 +123,7 @@ namespace BaseQuiz.Pages
                     {
 						if(premiumBtn.IsEnabled)
 						{
-							DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+							DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
 							await premiumBtn.ScaleTo(.95, 50, Easing.CubicOut);
 							await premiumBtn.ScaleTo(1, 50, Easing.CubicIn);
 							(premiumView.BindingContext as PremiumViewModel).OpenCmd.Execute(null);
@@ -144,7 +144,7 @@ namespace BaseQuiz.Pages
 			refreshBtn.SetBinding<QuizViewModel> (VisualElement.IsVisibleProperty, x => x.AreBtnVisible);
 			refreshBtn.GestureRecognizers.Add(new TapGestureRecognizer {
 				Command = new Command(async (o) => 
-    				{	DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+    				{	DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
 						await refreshBtn.ScaleTo(.95, 50, Easing.CubicOut);
 						await refreshBtn.ScaleTo(1, 50, Easing.CubicIn);
 						context.RefreshCmd.Execute (null);})
@@ -158,7 +158,7 @@ namespace BaseQuiz.Pages
             {
                 Command = new Command(async (o) =>
                 {
-                    DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+                    DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
                     await playBtn.ScaleTo(.95, 50, Easing.CubicOut);
                     await playBtn.ScaleTo(1, 50, Easing.CubicIn);
                     context.RewardCmd.Execute(null);
@@ -181,7 +181,7 @@ namespace BaseQuiz.Pages
             {
                 Command = new Command(async (o) =>
                 {
-                    DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+                    DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
                     await PenBtn.ScaleTo(.95, 50, Easing.CubicOut);
                     await PenBtn.ScaleTo(1, 50, Easing.CubicIn);
                     context.PenCmd.Execute(null);
@@ -199,7 +199,7 @@ namespace BaseQuiz.Pages
             {
                 Command = new Command(async (o) =>
                 {
-                    DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+                    DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
                     await TrashBtn.ScaleTo(.95, 50, Easing.CubicOut);
                     await TrashBtn.ScaleTo(1, 50, Easing.CubicIn);
                     context.TrashCmd.Execute(null);

@@ -513,7 +513,7 @@ namespace BaseQuiz.ViewModels
                                         // only a fully filled grid can match.
                                         if (new string(Suggestion.Select(x => x.Letter ?? ' ').ToArray()) == Answer)
                                         {
-                                            DependencyService.Get<IAudio>().PlaySoundAsync("applause.wav");
+                                            DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Applause);
                                             await RefreshCoinsWhenSolved();
                                         }
                                         break;

@@ -88,7 +88,7 @@ namespace BaseQuiz.Views
 					// The click sound is started without being awaited, so it plays while the
 					// panel shrinks to 95% and springs back, 50 ms each way. The command runs only
 					// after that 100 ms press has finished.
-					DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+					DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
 					await rateCt.ScaleTo(0.95, 50, Easing.CubicOut);
 					await rateCt.ScaleTo(1, 50, Easing.CubicIn);
                     ((OptionViewModel)BindingContext).RateCmd.Execute(null);
@@ -120,7 +120,7 @@ namespace BaseQuiz.Views
             RoundedContentView contactCt = new RoundedContentView { BackgroundColor = Color.FromHex("#4c4c4c"), CornerRadius = 10 };
 			contactCt.GestureRecognizers.Add(new TapGestureRecognizer{
 				Command = new Command(async o => {
-					DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+					DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
 					await contactCt.ScaleTo(0.95, 50, Easing.CubicOut);
 					await contactCt.ScaleTo(1, 50, Easing.CubicIn);
                     ((OptionViewModel)BindingContext).ContactCmd.Execute(null);
@@ -151,7 +151,7 @@ namespace BaseQuiz.Views
             {
                 Command = new Command(async o =>
                 {
-                    DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+                    DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
                     await reglesCt.ScaleTo(0.95, 50, Easing.CubicOut);
                     await reglesCt.ScaleTo(1, 50, Easing.CubicIn);
                     // Here rulesViewModel is the constructor parameter, which shadows the
@@ -184,7 +184,7 @@ namespace BaseQuiz.Views
             restoreCt.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(async o => {
-                    DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+                    DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
                     await restoreCt.ScaleTo(0.95, 50, Easing.CubicOut);
                     await restoreCt.ScaleTo(1, 50, Easing.CubicIn);
                     ((OptionViewModel)BindingContext).RestoreCmd.Execute(null);
@@ -216,7 +216,7 @@ namespace BaseQuiz.Views
             resetCt.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(async o => {
-                    DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav");
+                    DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button);
                     await resetCt.ScaleTo(0.95, 50, Easing.CubicOut);
                     await resetCt.ScaleTo(1, 50, Easing.CubicIn);
                     ((OptionViewModel)BindingContext).ResetCmd.Execute(null);

@@ -84,7 +84,7 @@ namespace BaseQuiz.Views {
         // the purchase command executes only after both finish, about 100 ms after the tap.
         priceLBL.GestureRecognizers.Add (new TapGestureRecognizer {
          Command = new Command (async (o) => {
-          DependencyService.Get <IAudio> ().PlaySoundAsync ("button2.wav", false);
+          DependencyService.Get <IAudio> ().PlaySoundAsync (SoundFiles.Button, false);
           await priceLBL.ScaleTo (0.95, 50, Easing.CubicOut);
           await priceLBL.ScaleTo (1, 50, Easing.CubicIn);
           ((PremiumViewModel)BindingContext).BuyPremiumCmd.Execute(null);

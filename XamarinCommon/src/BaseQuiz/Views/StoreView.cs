@@ -54,7 +54,7 @@ namespace BaseQuiz.Views
             moreBox.Content = more;
             moreBox.GestureRecognizers.Add (new TapGestureRecognizer {
                 Command = new Command (async (o) => {
-                    DependencyService.Get<IAudio> ().PlaySoundAsync ("button2.wav");
+                    DependencyService.Get<IAudio> ().PlaySoundAsync (SoundFiles.Button);
                     // The button shrinks and springs back over about 100 ms before its command
                     // runs, so the press shows before the offer wall opens.
                     await moreBox.ScaleTo (0.95, 50, Easing.CubicOut);
@@ -78,7 +78,7 @@ namespace BaseQuiz.Views
                 rewardBtn.SetBinding (VisualElement.IsVisibleProperty, new Binding ("IsRewardVideoVisible"));
                 rewardBtn.GestureRecognizers.Add (new TapGestureRecognizer {
                     Command = new Command (async (o) => {
-                        DependencyService.Get<IAudio> ().PlaySoundAsync ("button2.wav");
+                        DependencyService.Get<IAudio> ().PlaySoundAsync (SoundFiles.Button);
                         await rewardBtn.ScaleTo (0.95, 50, Easing.CubicOut);
                         await rewardBtn.ScaleTo (1, 50, Easing.CubicIn);
                         (BindingContext as StoreViewModel).RewardCmd.Execute (null);

@@ -33,7 +33,7 @@ namespace XamarinCommon.Pages
 			// ms each. The command runs only after this roughly 100 ms bounce.
 			PlayLbl.GestureRecognizers.Add (new TapGestureRecognizer {
 				Command = new Command (async (o) => {
-					DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav",false);
+					DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button,false);
 					await PlayLbl.ScaleTo(0.95,50,Easing.CubicOut);
 					await PlayLbl.ScaleTo(1.0,50,Easing.CubicIn);
 					context.PlayCmd.Execute(null);
@@ -68,7 +68,7 @@ namespace XamarinCommon.Pages
 
 				img.GestureRecognizers.Add (new TapGestureRecognizer {
 					Command = new Command (async (o) => {
-						DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav",false);
+						DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button,false);
 						await img.ScaleTo(0.95,50,Easing.CubicOut);
 						await img.ScaleTo(1.0,50,Easing.CubicIn);
 						(img.BindingContext as OtherQuizUrl).OtherQuizCmd.Execute(null);
@@ -87,7 +87,7 @@ namespace XamarinCommon.Pages
 
 			imgFb.GestureRecognizers.Add (new TapGestureRecognizer {
 				Command = new Command (async (o) => {
-					DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav",false);
+					DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button,false);
 					await imgFb.ScaleTo(0.95,50,Easing.CubicOut);
 					await imgFb.ScaleTo(1.0,50,Easing.CubicIn);
 					context.FacebookCmd.Execute (null);
@@ -100,7 +100,7 @@ namespace XamarinCommon.Pages
 
 			imgTwitter.GestureRecognizers.Add (new TapGestureRecognizer {
 				Command = new Command (async (o) => {
-					DependencyService.Get<IAudio>().PlaySoundAsync("button2.wav",false);
+					DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button,false);
 					await imgTwitter.ScaleTo(0.95,50,Easing.CubicOut);
 					await imgTwitter.ScaleTo(1.0,50,Easing.CubicIn);
 					context.TwitterCmd.Execute (null);

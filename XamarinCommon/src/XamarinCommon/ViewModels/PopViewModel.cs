@@ -21,7 +21,7 @@ namespace XamarinCommon.ViewModels
 				return new Command (async () => {
 					// The view is made visible first so the growth is seen.
 					View.IsVisible = true;
-					DependencyService.Get<IAudio> ().PlaySoundAsync ("popin.wav",false);;
+					DependencyService.Get<IAudio> ().PlaySoundAsync (SoundFiles.PopIn,false);
 					await View.ScaleTo(1.0,250,Easing.CubicIn);
 				});	
 			}
@@ -29,7 +29,7 @@ namespace XamarinCommon.ViewModels
 		public ICommand CloseCmd { 
 			get{
 				return new Command (async () => {
-					DependencyService.Get<IAudio> ().PlaySoundAsync ("popout.wav",false);
+					DependencyService.Get<IAudio> ().PlaySoundAsync (SoundFiles.PopOut,false);
 					await View.ScaleTo(0.0,250,Easing.CubicOut);
 					// The view is hidden only after shrinking to 0, so the shrink is seen. It
 					// keeps scale 0 for the next open.
