@@ -21,7 +21,7 @@ namespace BaseQuiz.Models
             var CoinsImg = new FittedLabel("coins_instore")
             {
                 FontFamily = "quizicons",
-                Text = "\uE804",
+                Text = CustomFont.CoinsBdd,
                 TextColor = Color.FromHex("#f1ce00"),
                 XAlign = TextAlignment.Center,
                 YAlign = TextAlignment.Center,

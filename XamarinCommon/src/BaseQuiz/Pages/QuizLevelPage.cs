@@ -55,7 +55,7 @@ namespace BaseQuiz.Pages
 			foreach (var quiz in context.Quizzes.Result)
 			{
 
-				var img = new Image { Aspect = Aspect.AspectFit, Source = ImageSource.FromResource ("LogoQuiz.Images." + quiz.Image + ".png") };
+				var img = new Image { Aspect = Aspect.AspectFit, Source = ImageSource.FromResource (XamarinCommon.Settings.ImagesPath + quiz.Image + ".png") };
 
 				img.GestureRecognizers.Add (new TapGestureRecognizer { 
 					Command = new Command (async o => {

@@ -86,7 +86,7 @@ namespace BaseQuiz.Pages
             var coverImage = new Image
             {
                 Aspect = Xamarin.Forms.Aspect.AspectFit,
-				Source = ImageSource.FromResource("LogoQuiz.Images." + quiz.Image +".png")
+				Source = ImageSource.FromResource(XamarinCommon.Settings.ImagesPath + quiz.Image +".png")
             };
 			contentLayout.Children.Add(coverImage, new Rectangle(imgMarginX, toolbarHeight, imgWidth, imgHeight));
 
@@ -131,7 +131,7 @@ namespace BaseQuiz.Pages
     				})
             });
 
-            MessagingCenter.Subscribe<PremiumViewModel>(this, "DisablePremium", (sender) =>
+            MessagingCenter.Subscribe<PremiumViewModel>(this, PremiumViewModel.DisablePremium, (sender) =>
             {
                 premiumBtn.IsEnabled = false;
 

@@ -62,7 +62,7 @@ namespace BaseQuiz.ViewModels
                 return new Command (() => {
                     var mailer = DependencyService.Get<ISendMailService>();
                     if (mailer != null) {
-                        mailer.ComposeMail (new string[]{ "contact@logoquiz.example" }, "LOGOS QUIZ");
+                        mailer.ComposeMail (new string[]{ "contact@logoquiz.example" }, XamarinCommon.Settings.DisplayName);
                         CloseCmd.Execute (null);
                     }
                 });

@@ -22,7 +22,7 @@ namespace XamarinCommon.DTO
 		{
 			// A null timestamp becomes DateTime.MinValue in the shared format, the earliest
 			// possible time.
-			this.LastUpdatedAt = LastUpdatedAt ?? DateTime.MinValue.ToString ("yyyy-MM-dd HH:mm:ss.fff");
+			this.LastUpdatedAt = LastUpdatedAt ?? DateTime.MinValue.ToString (Base.DateTimeFormat);
 		}
 
 		public string UserId { get; set; }

@@ -24,7 +24,7 @@ namespace XamarinCommon.Pages
 			var content = new AbsoluteLayout ();
 			BaseContentView.Content = content;
 
-			var titleLbl = new Label{Text = "LOGOS QUIZ",TextColor = Color.FromHex ("#262a2c"), XAlign=TextAlignment.Center, FontSize = MyFontSizeConverter.Convert(15.0), FontAttributes = FontAttributes.Bold };
+			var titleLbl = new Label{Text = Settings.DisplayName,TextColor = Color.FromHex ("#262a2c"), XAlign=TextAlignment.Center, FontSize = MyFontSizeConverter.Convert(15.0), FontAttributes = FontAttributes.Bold };
 			// The title takes the full width and the top 15% of the page.
 			content.Children.Add (titleLbl, new Rectangle(0,0,1,0.15), AbsoluteLayoutFlags.All);
 
@@ -55,7 +55,7 @@ namespace XamarinCommon.Pages
 
 			// Settings.OtherQuiz must hold at least five entries.
 			for (int i = 0; i < 5; i++) {
-				var img = new Image {Aspect=Aspect.AspectFit, Source = ImageSource.FromResource ("LogoQuiz.Icons."+Settings.OtherQuiz[i].Image) };
+				var img = new Image {Aspect=Aspect.AspectFit, Source = ImageSource.FromResource (Settings.IconsPath+Settings.OtherQuiz[i].Image) };
 				// The left edges are 19.7, 35.9, 52.1, 68.3 and 84.5. With width 15, the last icon
 				// ends at 99.5, inside the dark strip that runs from 19 to 100. InvariantCulture
 				// keeps "." as the decimal mark, so a comma locale cannot add a field to the
