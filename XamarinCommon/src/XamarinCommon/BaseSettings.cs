@@ -234,9 +234,9 @@ namespace XamarinCommon
         public const string KeyboardStrokeColor = "#8a8989";
         public const string KeyboardTxtColor = "#483f40";
 
-        //wron answer
-        public const string WrongAsnwerBgColor = "#f96358";
-        public const string WrongAsnwerTxtColor = "#fff";
+        //wrong answer
+        public const string WrongAnswerBgColor = "#f96358";
+        public const string WrongAnswerTxtColor = "#fff";
 
         //correct answer
         public const string CorrectAnswerBgColor = "#80d06a";

@@ -59,19 +59,19 @@ namespace BaseQuiz.Models
 			var lblHeight = coinHeight;
 
 			var grayBox = new BoxView () {
-				Color = Color.FromHex("#5e5e5e")
+				Color = Color.FromHex(BaseSettings.LevelBgColor)
 			};
 
 			var lockLbl = new Views.LockLbl("lock_inlevel");
 			lockLbl.SetBinding(BoxView.IsVisibleProperty, (Level x) => x.IsLockVisible);
 
-			var coinBg = new RoundedBoxView () {Color = Color.FromHex("#434959"), CornerRadius = 5};
+			var coinBg = new RoundedBoxView () {Color = Color.FromHex(BaseSettings.CoinsInLevelBgColor), CornerRadius = 5};
 			coinBg.SetBinding (RoundedBoxView.IsVisibleProperty, (Level x) => x.IsLockVisible);
 			var coinPic = new Views.CoinsLbl("coin_inlevel");
 			coinPic.SetBinding (Views.CoinsLbl.IsVisibleProperty, (Level x) => x.IsLockVisible);
 			var coinPrice = new FittedLabel ("coinLbl_inLvlCell"){
 				Text= BaseSettings.RemoteSetting.LevelPrice.ToString(),
-				TextColor= Color.FromHex ("#fff"),
+				TextColor= Color.FromHex (BaseSettings.CoinsInLevelTxtColor),
 				FontSize = MyFontSizeConverter.Convert (8),
 				XAlign = TextAlignment.End,
 				YAlign = TextAlignment.Center
@@ -79,7 +79,7 @@ namespace BaseQuiz.Models
 			coinPrice.SetBinding (Label.IsVisibleProperty, (Level x) => x.IsLockVisible);
 
 			var lbl = new Label () {
-				TextColor = Color.FromHex ("#fff"),
+				TextColor = Color.FromHex (BaseSettings.LevelTxtColor),
 				FontSize = MyFontSizeConverter.Convert(8),
 				XAlign = TextAlignment.Center,
 				YAlign = TextAlignment.Center

@@ -30,7 +30,7 @@ namespace BaseQuiz.Models
 
             var CoinsView = new Label()
             {
-                TextColor = Color.FromHex("#4e4e4e"),
+                TextColor = Color.FromHex(BaseSettings.StoreCoinsTxtColor),
                 YAlign = TextAlignment.Center,
                 XAlign = TextAlignment.Start,
             };
@@ -38,13 +38,13 @@ namespace BaseQuiz.Models
 
             var PriceBg = new RoundedBoxView()
             {
-                Color = Color.FromHex("#504e4e"),
+                Color = Color.FromHex(BaseSettings.StorePriceBgColor),
                 CornerRadius = 4,
             };
 
             var PriceInnerText = new Label()
             {
-                TextColor = Color.FromHex("#fff"),
+                TextColor = Color.FromHex(BaseSettings.StorePriceTxtColor),
                 YAlign = TextAlignment.Center,
                 XAlign = TextAlignment.End,
                 FontSize = MyFontSizeConverter.Convert(5)

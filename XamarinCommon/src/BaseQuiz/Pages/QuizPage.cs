@@ -223,7 +223,7 @@ namespace BaseQuiz.Pages
 				{
 					RoundedBoxView RoundedBoxView = new RoundedBoxView
 					{
-						Color = Color.FromHex("#020202"),
+						Color = Color.FromHex(BaseSettings.SuggestionBgColor),
 						CornerRadius = 6
 					};
 					var letterView = new Label
@@ -267,16 +267,16 @@ namespace BaseQuiz.Pages
             {
                 RoundedBoxView RoundedBoxView = new RoundedBoxView
                 {
-                    Color = Color.FromHex("#dbdada"),
+                    Color = Color.FromHex(BaseSettings.KeyboardBgColor),
 					StrokeThickness = 2, 
-					Stroke = Color.FromHex("#8a8989"),
+					Stroke = Color.FromHex(BaseSettings.KeyboardStrokeColor),
 					CornerRadius = 4
                 };
 				var letterView = new Label
                 {
                     XAlign = TextAlignment.Center,
                     YAlign = TextAlignment.Center,
-					TextColor = Color.FromHex("#483f40"),
+					TextColor = Color.FromHex(BaseSettings.KeyboardTxtColor),
                     FontSize = Device.GetNamedSize(NamedSize.Large, typeof(Label))
                 };
 				letterView.SetBinding<KeyboardItem>(Label.TextProperty, x => x.Letter);
@@ -301,7 +301,7 @@ namespace BaseQuiz.Pages
 			// The error and success banners share the same proportional bounds. Each box is added
 			// before its label so the text draws over it.
 			var lBErrors = new RoundedBoxView {
-				Color = Color.FromHex("#f96358"),
+				Color = Color.FromHex(BaseSettings.WrongAnswerBgColor),
 				CornerRadius = 5
 			};
 			lBErrors.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsBadAnswerVisible);
@@ -311,7 +311,7 @@ namespace BaseQuiz.Pages
 
 			var lBErrorsText = new Label
 			{
-				TextColor = Color.FromHex("#fff"),
+				TextColor = Color.FromHex(BaseSettings.WrongAnswerTxtColor),
 				Text = BaseLocale.BAD_ANSWER.ToString(),
 				YAlign = TextAlignment.Center,
 				XAlign = TextAlignment.Center,
@@ -324,7 +324,7 @@ namespace BaseQuiz.Pages
 
             var lBReplay = new RoundedBoxView
             {
-                Color = Color.FromHex("#80d06a"),
+                Color = Color.FromHex(BaseSettings.CorrectAnswerBgColor),
                 CornerRadius = 5
             };
             lBReplay.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsCorrectAnswerVisible);
@@ -334,7 +334,7 @@ namespace BaseQuiz.Pages
 
 			var lBReplayText = new Label 
 			{ 
-                TextColor = Color.FromHex("#fff"),
+                TextColor = Color.FromHex(BaseSettings.CorrectAnswerTxtColor),
 				Text = String.Format(BaseLocale.CORRECT_ANSWER.ToString(), Environment.NewLine, quiz.Answer),
 				YAlign = TextAlignment.Center,
 				XAlign = TextAlignment.Center,

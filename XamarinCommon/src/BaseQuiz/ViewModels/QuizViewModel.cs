@@ -382,7 +382,7 @@ namespace BaseQuiz.ViewModels
             Suggestion = new Models.SuggestionItem[Answer.Length];
             for (int i = 0; i < Suggestion.Length; i++)
             {
-                Suggestion[i] = new Models.SuggestionItem() { TxtColor = Color.FromHex("#fff"), IsEnabled = true, Index = i, IsVisible = !Quiz.IsSolved };
+                Suggestion[i] = new Models.SuggestionItem() { TxtColor = Color.FromHex(SuggestionTxtColor), IsEnabled = true, Index = i, IsVisible = !Quiz.IsSolved };
             }
 
 
@@ -504,7 +504,7 @@ namespace BaseQuiz.ViewModels
                                         }
                                         Suggestion[i].IsEnabled = false;
                                         Suggestion[i].Letter = Answer[i];
-                                        Suggestion[i].TxtColor = Color.FromHex("#6cfd87");
+                                        Suggestion[i].TxtColor = Color.FromHex(SuggestionTxtColor2);
                                         Suggestion[i].KeyboardIndex = j;
                                         Keyboard[j].IsVisible = false;
                                         PenList[i] = j;

@@ -32,7 +32,7 @@ namespace BaseQuiz.Views
 
             ListView list = new ListView {
                 ItemTemplate = new DataTemplate (typeof (StoreCell)),
-                SeparatorColor = Color.FromHex ("#4e4e4e"),
+                SeparatorColor = Color.FromHex (BaseSettings.StoreSeparatorColor),
                 BackgroundColor = Color.Transparent,
                 Footer = absBtns,
                 RowHeight = Convert.ToInt16 (Math.Floor (App.Instance.ScreenHeight * 0.1))

@@ -24,11 +24,11 @@ namespace XamarinCommon.Pages
 			var content = new AbsoluteLayout ();
 			BaseContentView.Content = content;
 
-			var titleLbl = new Label{Text = Settings.DisplayName,TextColor = Color.FromHex ("#262a2c"), XAlign=TextAlignment.Center, FontSize = MyFontSizeConverter.Convert(15.0), FontAttributes = FontAttributes.Bold };
+			var titleLbl = new Label{Text = Settings.DisplayName,TextColor = Color.FromHex (BaseSettings.IntroTitleTxtColor), XAlign=TextAlignment.Center, FontSize = MyFontSizeConverter.Convert(15.0), FontAttributes = FontAttributes.Bold };
 			// The title takes the full width and the top 15% of the page.
 			content.Children.Add (titleLbl, new Rectangle(0,0,1,0.15), AbsoluteLayoutFlags.All);
 
-			var PlayLbl = new Label { Text = BaseLocale.PLAY.ToString (), BackgroundColor = Color.FromHex(BaseSettings.IntroOtherBtnBgColor),TextColor=Color.FromHex("#fff"),FontSize= MyFontSizeConverter.Convert(15.0),VerticalTextAlignment=TextAlignment.Center,HorizontalTextAlignment = TextAlignment.Center };
+			var PlayLbl = new Label { Text = BaseLocale.PLAY.ToString (), BackgroundColor = Color.FromHex(BaseSettings.IntroOtherBtnBgColor),TextColor=Color.FromHex(BaseSettings.IntroPlayBtnTxtColor),FontSize= MyFontSizeConverter.Convert(15.0),VerticalTextAlignment=TextAlignment.Center,HorizontalTextAlignment = TextAlignment.Center };
 			// The sound is not awaited, so it plays while the label shrinks to 95% and back in 50
 			// ms each. The command runs only after this roughly 100 ms bounce.
 			PlayLbl.GestureRecognizers.Add (new TapGestureRecognizer {
@@ -43,7 +43,7 @@ namespace XamarinCommon.Pages
 
 			var otherQuizLbl = new Label{ Text = BaseLocale.OTHER_QUIZ.ToString(),
 				BackgroundColor = Color.FromHex(BaseSettings.IntroOtherBtnBgColor),
-				TextColor = Color.FromHex("#fff"),
+				TextColor = Color.FromHex(BaseSettings.IntroOtherBtnTxtColor),
 				XAlign = TextAlignment.Center,
 				YAlign = TextAlignment.Center,
 				FontSize = MyFontSizeConverter.Convert(4.0),
@@ -51,7 +51,7 @@ namespace XamarinCommon.Pages
 			};
 			content.Children.Add (otherQuizLbl, AbsoluteConverter.Convert("0,70,20,15"), AbsoluteLayoutFlags.All);
 
-			content.Children.Add (new BoxView{ Color = Color.FromHex("#262a2c") }, AbsoluteConverter.Convert ("19,70,81,15"), AbsoluteLayoutFlags.All);
+			content.Children.Add (new BoxView{ Color = Color.FromHex(BaseSettings.IntroOtherImgBgColor) }, AbsoluteConverter.Convert ("19,70,81,15"), AbsoluteLayoutFlags.All);
 
 			// Settings.OtherQuiz must hold at least five entries.
 			for (int i = 0; i < 5; i++) {
@@ -80,7 +80,7 @@ namespace XamarinCommon.Pages
 				content.Children.Add (name, AbsoluteConverter.Convert (leftMargin + ",82, 15, 3"), AbsoluteLayoutFlags.All);
 			}
 
-			var shareLbl = new Label { Text = BaseLocale.SHARE.ToString(), XAlign = TextAlignment.Center, YAlign = TextAlignment.Center, TextColor= Color.FromHex("#262a2c"), FontSize = MyFontSizeConverter.Convert(5.0)};
+			var shareLbl = new Label { Text = BaseLocale.SHARE.ToString(), XAlign = TextAlignment.Center, YAlign = TextAlignment.Center, TextColor= Color.FromHex(BaseSettings.IntroShareTxtColor), FontSize = MyFontSizeConverter.Convert(5.0)};
 			content.Children.Add (shareLbl, AbsoluteConverter.Convert ("0,85,30,15"), AbsoluteLayoutFlags.All);
 
 			var imgFb = new FacebookLbl("facebook_InRoot");

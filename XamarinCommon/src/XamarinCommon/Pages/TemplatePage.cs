@@ -24,7 +24,7 @@ namespace XamarinCommon.Pages
         {
             NavigationPage.SetHasNavigationBar(this, false);
 
-            BackgroundColor = Color.FromHex("#e5e5e5");
+            BackgroundColor = Color.FromHex(BaseSettings.TemplateBgColor);
 
             var storeView = new StoreView { IsVisible = false, Scale = 0 };
             storeViewModel = storeView.BindingContext as StoreViewModel;
