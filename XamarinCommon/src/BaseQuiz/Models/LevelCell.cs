@@ -49,14 +49,14 @@ namespace BaseQuiz.Models
 			var coinX = (App.Instance.ScreenWidth - coinWidth) / 2;
 			var coinY = 0.8 * Pages.LevelsPage.RowHeight - coinHeight;
 
-			var priceHeight = 0.9 * coinHeight;
-			var priceX = coinX + 1;
-			var priceY = coinY + 1;
+			var coinIconSize = 0.9 * coinHeight;
+			var coinIconX = coinX + 1;
+			var coinIconY = coinY + 1;
 
-			var lblX = priceX + priceHeight + 1;
-			var lblY = priceY;
-			var lblWidth = coinWidth - priceHeight - 3;
-			var lblHeight = coinHeight;
+			var priceX = coinIconX + coinIconSize + 1;
+			var priceY = coinIconY;
+			var priceWidth = coinWidth - coinIconSize - 3;
+			var priceHeight = coinHeight;
 
 			var grayBox = new BoxView () {
 				Color = Color.FromHex(BaseSettings.LevelBgColor)
@@ -99,8 +99,8 @@ namespace BaseQuiz.Models
 			abs.Children.Add (lbl, new Rectangle(0,0,1,0.5),AbsoluteLayoutFlags.All);
 			abs.Children.Add (lockLbl, new Rectangle(lockX,0.5,lockHeight,lockHeight), AbsoluteLayoutFlags.YProportional);
 			abs.Children.Add (coinBg, new Rectangle(coinX,coinY,coinWidth,coinHeight));
-			abs.Children.Add (coinPic, new Rectangle (priceX, priceY, priceHeight, priceHeight));
-			abs.Children.Add (coinPrice, new Rectangle (lblX, lblY, lblWidth, lblHeight));
+			abs.Children.Add (coinPic, new Rectangle (coinIconX, coinIconY, coinIconSize, coinIconSize));
+			abs.Children.Add (coinPrice, new Rectangle (priceX, priceY, priceWidth, priceHeight));
 			abs.Children.Add (progress, new Rectangle(0.5, 0.85, 0.3, 0.15),AbsoluteLayoutFlags.All);
 
 			this.View = abs;

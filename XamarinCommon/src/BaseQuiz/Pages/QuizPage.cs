@@ -33,39 +33,38 @@ namespace BaseQuiz.Pages
             // with cpt2 in the slot loop below.
             string[] tabmotscroise = quiz.Answer.Split(' ');
             var hMarginLetter = .01 * XamarinCommon.App.Instance.ScreenWidth;
-            var imgMarginY = .08 * XamarinCommon.App.Instance.ScreenWidth;
+            var slotSize = .08 * XamarinCommon.App.Instance.ScreenWidth;
             // nbChar keys and nbChar + 1 gaps fill the screen width. Width 400, nbChar 8, gap 4
             // gives (400 - 36) / 8 = 45.5.
             var letterWidth = (XamarinCommon.App.Instance.ScreenWidth - ((nbChar + 1)* hMarginLetter)) / nbChar;
             var letterMarginX = .01 * XamarinCommon.App.Instance.ScreenWidth;
             var letterMarginY = .01 * XamarinCommon.App.Instance.ScreenHeight;
             // Height of the upper part: toolbar, logo, a margin, then one answer row per word.
-            // Each row is a slot of side imgMarginY plus a gap.
-            var effectiveProportions = toolbarHeight + imgHeight + letterMarginY + tabmotscroise.Length * (imgMarginY + letterMarginY);
+            // Each row is a slot of side slotSize plus a gap.
+            var upperHeight = toolbarHeight + imgHeight + letterMarginY + tabmotscroise.Length * (slotSize + letterMarginY);
             // The keyboard is two rows of square keys, each letterWidth + hMarginLetter high,
             // stacked up from BaseViewBottom.
             var bottomY = BaseSettings.BaseViewBottom - 2 * (letterWidth + hMarginLetter );
-            var nbErrorsLayoutH = 0;
+            var shrinkStep = 0;
             // Each pass recomputes the column height until it fits above the two keyboard rows.
             // The first pass uses factor 0, so it only repeats the starting size. Later passes
             // take 1% of screen width off the logo each time; at width 400 the logo goes 200, 196,
             // 192…
-            while (effectiveProportions> bottomY)
+            while (upperHeight> bottomY)
             {
-                imgWidth = (0.5 - nbErrorsLayoutH * 0.01) * XamarinCommon.App.Instance.ScreenWidth;
+                imgWidth = (0.5 - shrinkStep * 0.01) * XamarinCommon.App.Instance.ScreenWidth;
                 imgHeight = 7.0 / 6 * imgWidth;
-                effectiveProportions = toolbarHeight + imgHeight + letterMarginY + tabmotscroise.Length * (imgMarginY + letterMarginY);
-                nbErrorsLayoutH = nbErrorsLayoutH + 1;
+                upperHeight = toolbarHeight + imgHeight + letterMarginY + tabmotscroise.Length * (slotSize + letterMarginY);
+                shrinkStep = shrinkStep + 1;
             }
             var imgMarginX = (XamarinCommon.App.Instance.ScreenWidth - imgWidth) / 2;
 
             var iconSize = imgHeight * 1/5.8 ;
             var iconSizeMarginY = 0.7 * iconSize;
-            var iconHCornerHeight = iconSize;
 			var iconWidth = 1.5833333333333333*iconSize;
             // Centers the square icon in the margin left of the logo. iconMarginX2 does the same
             // for the wider icon.
-            var iconMarginX = (imgMarginX - iconHCornerHeight) / 2;
+            var iconMarginX = (imgMarginX - iconSize) / 2;
             var iconMarginX2 = (imgMarginX - iconWidth) / 2;
 
             // Right column x, mirroring iconMarginX2 from the right edge.
@@ -246,10 +245,10 @@ namespace BaseQuiz.Pages
 					var motlength = tabmotscroise[cpt2].Length;
 					// Centers the word. A 3-letter word uses 3 slots and 2 gaps, offset by half
 					// the unused width.
-					var letterX = ((XamarinCommon.App.Instance.ScreenWidth - motlength * imgMarginY - (motlength - 1)*letterMarginX)/2)+ cpt*(imgMarginY+letterMarginX);
-					var letterY = toolbarHeight + imgHeight + letterMarginY + cpt2 * (imgMarginY + letterMarginY);
-					contentLayout.Children.Add (RoundedBoxView, new Rectangle (letterX, letterY , imgMarginY, imgMarginY));
-					contentLayout.Children.Add (letterView, new Rectangle (letterX, letterY, imgMarginY, imgMarginY));
+					var letterX = ((XamarinCommon.App.Instance.ScreenWidth - motlength * slotSize - (motlength - 1)*letterMarginX)/2)+ cpt*(slotSize+letterMarginX);
+					var letterY = toolbarHeight + imgHeight + letterMarginY + cpt2 * (slotSize + letterMarginY);
+					contentLayout.Children.Add (RoundedBoxView, new Rectangle (letterX, letterY , slotSize, slotSize));
+					contentLayout.Children.Add (letterView, new Rectangle (letterX, letterY, slotSize, slotSize));
 					cptTab++;
 					cpt++;
 				}
@@ -306,7 +305,7 @@ namespace BaseQuiz.Pages
 			};
 			lBErrors.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsBadAnswerVisible);
 			Xamarin.Forms.AbsoluteLayout.SetLayoutFlags(lBErrors, AbsoluteLayoutFlags.All);
-			Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBErrors, AbsoluteConverter.Convert("10, 75, 80, 20")); ;
+			Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBErrors, AbsoluteConverter.Convert("10, 75, 80, 20"));
             contentLayout.Children.Add(lBErrors);
 
 			var lBErrorsText = new Label
@@ -319,20 +318,20 @@ namespace BaseQuiz.Pages
 			};
 			lBErrorsText.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsBadAnswerVisible);
 			Xamarin.Forms.AbsoluteLayout.SetLayoutFlags(lBErrorsText, AbsoluteLayoutFlags.All);
-			Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBErrorsText, AbsoluteConverter.Convert("10, 75, 80, 20")); ;
+			Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBErrorsText, AbsoluteConverter.Convert("10, 75, 80, 20"));
 			contentLayout.Children.Add(lBErrorsText);
 
-            var lBReplay = new RoundedBoxView
+            var lBCorrect = new RoundedBoxView
             {
                 Color = Color.FromHex(BaseSettings.CorrectAnswerBgColor),
                 CornerRadius = 5
             };
-            lBReplay.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsCorrectAnswerVisible);
-            Xamarin.Forms.AbsoluteLayout.SetLayoutFlags(lBReplay, AbsoluteLayoutFlags.All);
-            Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBReplay, AbsoluteConverter.Convert("10, 75, 80, 20")); ;
-            contentLayout.Children.Add(lBReplay);
+            lBCorrect.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsCorrectAnswerVisible);
+            Xamarin.Forms.AbsoluteLayout.SetLayoutFlags(lBCorrect, AbsoluteLayoutFlags.All);
+            Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBCorrect, AbsoluteConverter.Convert("10, 75, 80, 20"));
+            contentLayout.Children.Add(lBCorrect);
 
-			var lBReplayText = new Label 
+			var lBCorrectText = new Label 
 			{ 
                 TextColor = Color.FromHex(BaseSettings.CorrectAnswerTxtColor),
 				Text = String.Format(BaseLocale.CORRECT_ANSWER.ToString(), Environment.NewLine, quiz.Answer),
@@ -340,10 +339,10 @@ namespace BaseQuiz.Pages
 				XAlign = TextAlignment.Center,
 				FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label))
             };
-			lBReplayText.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsCorrectAnswerVisible);
-			Xamarin.Forms.AbsoluteLayout.SetLayoutFlags(lBReplayText, AbsoluteLayoutFlags.All);
-			Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBReplayText, AbsoluteConverter.Convert("10, 75, 80, 20")); ;
-            contentLayout.Children.Add(lBReplayText);
+			lBCorrectText.SetBinding<QuizViewModel>(VisualElement.IsVisibleProperty, x => x.IsCorrectAnswerVisible);
+			Xamarin.Forms.AbsoluteLayout.SetLayoutFlags(lBCorrectText, AbsoluteLayoutFlags.All);
+			Xamarin.Forms.AbsoluteLayout.SetLayoutBounds(lBCorrectText, AbsoluteConverter.Convert("10, 75, 80, 20"));
+            contentLayout.Children.Add(lBCorrectText);
 
 
             // Added last so it draws above every other child when opened.

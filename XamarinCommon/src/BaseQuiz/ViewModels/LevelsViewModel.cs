@@ -62,8 +62,8 @@ namespace BaseQuiz.ViewModels
         /// </summary>
         public override void Reset ()
         {
-            foreach (var log in Levels.Result) {
-                log.Progress = 0;
+            foreach (var level in Levels.Result) {
+                level.Progress = 0;
             }
         }
 	}

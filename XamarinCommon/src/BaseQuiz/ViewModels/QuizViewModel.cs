@@ -46,7 +46,7 @@ namespace BaseQuiz.ViewModels
         private bool _IsRewardVideoVisible;
         private bool _IsTimerVisible;
         private bool _ShouldPop;
-        private bool _IsFacebook;
+        private bool _IsFacebookEnabled;
 
         public Models.KeyboardItem[] Keyboard
         {
@@ -306,13 +306,13 @@ namespace BaseQuiz.ViewModels
         {
             get
             {
-                return _IsFacebook;
+                return _IsFacebookEnabled;
             }
             set
             {
-                if (_IsFacebook == value)
+                if (_IsFacebookEnabled == value)
                     return;
-                _IsFacebook = value;
+                _IsFacebookEnabled = value;
                 OnPropertyChanged("IsFacebookEnabled");
             }
         }
@@ -387,7 +387,7 @@ namespace BaseQuiz.ViewModels
 
 
 
-            var rand = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            var alphabet = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
             // The first Answer.Length keys carry the answer letters. The rest are random decoys. A
             // decoy may repeat an answer letter but stays marked IsFromAnswer = false.
             Keyboard = new Models.KeyboardItem[2 * NbChar];
@@ -400,7 +400,7 @@ namespace BaseQuiz.ViewModels
                 else
                 {
                     // The upper bound is exclusive, so the index falls in 0..25.
-                    Keyboard[i] = new Models.KeyboardItem() { Letter = rand[rng.Next(0, 26)], IsFromAnswer = false };
+                    Keyboard[i] = new Models.KeyboardItem() { Letter = alphabet[rng.Next(0, 26)], IsFromAnswer = false };
                 }
                 Keyboard[i].IsVisible = !Quiz.IsSolved;
             }
@@ -632,14 +632,14 @@ namespace BaseQuiz.ViewModels
             int coinAmount = RemoteSetting.CoinsWhenSolved;
             await SingletonViewModel.Instance.RefreshCoins(coinAmount);
             //databind
-            TemplatePage q1 = (TemplatePage)App.Instance.Navigation.NavigationStack[App.Instance.Navigation.NavigationStack.Count - 2];
-            TemplatePage q2 = (TemplatePage)App.Instance.Navigation.NavigationStack[App.Instance.Navigation.NavigationStack.Count - 3];
-            var quizLevelViewModel = (QuizLevelViewModel)q1.BasePageContext;
-            var LevelsViewModel = (LevelsViewModel)q2.BasePageContext;
+            TemplatePage quizLevelPage = (TemplatePage)App.Instance.Navigation.NavigationStack[App.Instance.Navigation.NavigationStack.Count - 2];
+            TemplatePage levelsPage = (TemplatePage)App.Instance.Navigation.NavigationStack[App.Instance.Navigation.NavigationStack.Count - 3];
+            var quizLevelViewModel = (QuizLevelViewModel)quizLevelPage.BasePageContext;
+            var levelsViewModel = (LevelsViewModel)levelsPage.BasePageContext;
             ObservableCollection<Quiz> Quizzes = quizLevelViewModel.Quizzes.Result;
             Quiz quiz = Quizzes.Where(x => x.Id == QuizId).SingleOrDefault();
             quiz.IsSolved = true;
-            Level level = LevelsViewModel.Levels.Result.Where(x => x.Id == quiz.Level).SingleOrDefault();
+            Level level = levelsViewModel.Levels.Result.Where(x => x.Id == quiz.Level).SingleOrDefault();
             // Each solve adds an equal share. With 20 quizzes in a level, progress grows by 0.05
             // per solve.
             level.Progress += 1d / level.NbQuiz;

@@ -27,15 +27,15 @@ namespace BaseQuiz.Views {
          abs.Children.Add(img);
         }
         {
-         var rules1Lbl= new FittedLabel("removeLbl_inPremiumView"){ 
+         var removeLbl= new FittedLabel("removeLbl_inPremiumView"){ 
           Text = BaseLocale.REMOVE.ToString(),
           YAlign = TextAlignment.Center,
           TextColor = Color.FromHex("#262a2c"),
           FontSize = MyFontSizeConverter.Convert(7)
          };
-         AbsoluteLayout.SetLayoutFlags(rules1Lbl, AbsoluteLayoutFlags.None);
-         AbsoluteLayout.SetLayoutBounds(rules1Lbl, new Rectangle(x2, y1, labelWidth, squareSide));
-         abs.Children.Add(rules1Lbl);
+         AbsoluteLayout.SetLayoutFlags(removeLbl, AbsoluteLayoutFlags.None);
+         AbsoluteLayout.SetLayoutBounds(removeLbl, new Rectangle(x2, y1, labelWidth, squareSide));
+         abs.Children.Add(removeLbl);
         }
         y1 += squareSide + margin;
 
@@ -46,17 +46,17 @@ namespace BaseQuiz.Views {
          abs.Children.Add(img);
         }
         {
-         var rules1Lbl= new FittedLabel("coinLbl_inPremiumView"){ 
+         var coinLbl= new FittedLabel("coinLbl_inPremiumView"){ 
           Text = BaseLocale.COIN_PREMIUM.ToString(),
           YAlign = TextAlignment.Start,
           TextColor = Color.FromHex("#262a2c"),
           FontSize = MyFontSizeConverter.Convert(7)
          };
-         AbsoluteLayout.SetLayoutFlags(rules1Lbl, AbsoluteLayoutFlags.None);
+         AbsoluteLayout.SetLayoutFlags(coinLbl, AbsoluteLayoutFlags.None);
          // The height is the whole screen height rather than one row, so the top-aligned text can
          // run down past the coin icon.
-         AbsoluteLayout.SetLayoutBounds(rules1Lbl, new Rectangle(x2, y1, labelWidth, App.Instance.ScreenHeight));
-         abs.Children.Add(rules1Lbl);
+         AbsoluteLayout.SetLayoutBounds(coinLbl, new Rectangle(x2, y1, labelWidth, App.Instance.ScreenHeight));
+         abs.Children.Add(coinLbl);
         }
         //Price
         {

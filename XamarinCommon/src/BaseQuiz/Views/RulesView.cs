@@ -110,15 +110,15 @@ namespace BaseQuiz.Views {
      }
      // The text is formatted once when the view is built, so later changes to the remote setting
      // do not update it.
-     var txtFacebookSub = new Label () { 
+     var subtitleLbl = new Label () { 
       Text = String.Format(BaseLocale.FACEBOOK_SUB.ToString(), BaseSettings.RemoteSetting.FacebookEarned),
       YAlign = TextAlignment.End,
       TextColor = Color.FromHex("#262a2c"),
       FontSize = MyFontSizeConverter.Convert(3)
      };
-     AbsoluteLayout.SetLayoutFlags(txtFacebookSub, AbsoluteLayoutFlags.None);
-     AbsoluteLayout.SetLayoutBounds(txtFacebookSub, new Rectangle(x2, y1, labelWidth, squareSide));
-     abs.Children.Add(txtFacebookSub);
+     AbsoluteLayout.SetLayoutFlags(subtitleLbl, AbsoluteLayoutFlags.None);
+     AbsoluteLayout.SetLayoutBounds(subtitleLbl, new Rectangle(x2, y1, labelWidth, squareSide));
+     abs.Children.Add(subtitleLbl);
      y1 += squareSide + margin;
      {
       var img= new playBtn("playBtn_InRules");
@@ -141,15 +141,15 @@ namespace BaseQuiz.Views {
      }
      // The variable is reused for each row's subtitle. Each one is a new Label added separately,
      // so the earlier ones stay on screen.
-     txtFacebookSub = new Label () { 
+     subtitleLbl = new Label () { 
       Text = String.Format(BaseLocale.VIDEO_SUB.ToString(), BaseSettings.RemoteSetting.RewardEarned),
       YAlign = TextAlignment.End,
       TextColor = Color.FromHex("#262a2c"),
       FontSize = MyFontSizeConverter.Convert(3)
      };
-     AbsoluteLayout.SetLayoutFlags(txtFacebookSub, AbsoluteLayoutFlags.None);
-     AbsoluteLayout.SetLayoutBounds(txtFacebookSub, new Rectangle(x2, y1, labelWidth, squareSide));
-     abs.Children.Add(txtFacebookSub);
+     AbsoluteLayout.SetLayoutFlags(subtitleLbl, AbsoluteLayoutFlags.None);
+     AbsoluteLayout.SetLayoutBounds(subtitleLbl, new Rectangle(x2, y1, labelWidth, squareSide));
+     abs.Children.Add(subtitleLbl);
 
     y1 += squareSide + margin;
      {
@@ -159,28 +159,28 @@ namespace BaseQuiz.Views {
       abs.Children.Add(img);
      }
      {
-      var unblurLbl= new FittedLabel("unblurLbl_InRules2"){ 
+      var revealLbl= new FittedLabel("unblurLbl_InRules2"){ 
        Text = BaseLocale.REVEAL.ToString(),
        YAlign = TextAlignment.Start,
        TextColor = Color.FromHex("#262a2c"),
        FontSize = MyFontSizeConverter.Convert(5)
       };
      
- AbsoluteLayout.SetLayoutFlags(unblurLbl, AbsoluteLayoutFlags.None);
- AbsoluteLayout.SetLayoutBounds(unblurLbl, new Rectangle(x2, y1, labelWidth, squareSide));
- abs.Children.Add(unblurLbl);
+ AbsoluteLayout.SetLayoutFlags(revealLbl, AbsoluteLayoutFlags.None);
+ AbsoluteLayout.SetLayoutBounds(revealLbl, new Rectangle(x2, y1, labelWidth, squareSide));
+ abs.Children.Add(revealLbl);
 
      }
 
-     txtFacebookSub = new Label () { 
+     subtitleLbl = new Label () { 
       Text = String.Format(BaseLocale.REVEAL_SUB.ToString(), BaseSettings.RemoteSetting.PenPrice),
       YAlign = TextAlignment.End,
       TextColor = Color.FromHex("#262a2c"),
       FontSize = MyFontSizeConverter.Convert(3)
      };
-     AbsoluteLayout.SetLayoutFlags(txtFacebookSub, AbsoluteLayoutFlags.None);
-     AbsoluteLayout.SetLayoutBounds(txtFacebookSub, new Rectangle(x2, y1, labelWidth, squareSide));
-     abs.Children.Add(txtFacebookSub);
+     AbsoluteLayout.SetLayoutFlags(subtitleLbl, AbsoluteLayoutFlags.None);
+     AbsoluteLayout.SetLayoutBounds(subtitleLbl, new Rectangle(x2, y1, labelWidth, squareSide));
+     abs.Children.Add(subtitleLbl);
     
      y1 += squareSide + margin;
      {
@@ -201,15 +201,15 @@ namespace BaseQuiz.Views {
       abs.Children.Add(trashLbl);
 
      }
-     txtFacebookSub = new Label () { 
+     subtitleLbl = new Label () { 
       Text = String.Format(BaseLocale.TRASH_SUB.ToString(), BaseSettings.RemoteSetting.TrashPrice),
       YAlign = TextAlignment.End,
       TextColor = Color.FromHex("#262a2c"),
       FontSize = MyFontSizeConverter.Convert(3)
      };
-     AbsoluteLayout.SetLayoutFlags(txtFacebookSub, AbsoluteLayoutFlags.None);
-     AbsoluteLayout.SetLayoutBounds(txtFacebookSub, new Rectangle(x2, y1, labelWidth, squareSide));
-     abs.Children.Add(txtFacebookSub);
+     AbsoluteLayout.SetLayoutFlags(subtitleLbl, AbsoluteLayoutFlags.None);
+     AbsoluteLayout.SetLayoutBounds(subtitleLbl, new Rectangle(x2, y1, labelWidth, squareSide));
+     abs.Children.Add(subtitleLbl);
       Content= abs;
     }
   }
