@@ -93,8 +93,7 @@ namespace BaseQuiz.ViewModels
 						pltCoinsInApp = Settings.WindowsCoinsInApp; break;
 				}
 
-				var t = await DependencyService.Get<IStore>().GetPricesAsync<CoinsProduct>(pltCoinsInApp); 
-				sCoinsInApp = t;
+				sCoinsInApp = await DependencyService.Get<IStore>().GetPricesAsync<CoinsProduct>(pltCoinsInApp); 
 			}
 
 			return sCoinsInApp;
@@ -133,7 +132,6 @@ namespace BaseQuiz.ViewModels
 
 		void OnTimerChanged ()
 		{
-			var t = QuizViewModel.Timer;
 			// The video button shows only when the timer is zero; the two flags are always
 			// opposite.
 			IsRewardVideoVisible = QuizViewModel.Timer == TimeSpan.Zero;
