@@ -36,11 +36,11 @@ namespace XamarinCommon
         }
 
 
-        SyncClient synClient;
+        SyncClient syncClient;
         public SyncClient SyncClient
         {
-            get { return synClient; }
-            set { if (synClient == value) return; synClient = value; OnPropertyChanged("SyncClient"); }
+            get { return syncClient; }
+            set { if (syncClient == value) return; syncClient = value; OnPropertyChanged("SyncClient"); }
         }
 
         public INavigation Navigation { get { return ((NavigationPage)MainPage).Navigation; } }

@@ -90,7 +90,7 @@ namespace BaseQuiz.Models
 								}
 								else
 								{
-								DependencyService.Get<IInterstitial> ().AddUserIapUamount (Value);
+								DependencyService.Get<IInterstitial> ().AddUserIapAmount (Value);
 									await SingletonViewModel.Instance.RefreshCoins (Value);
 								}
 						});

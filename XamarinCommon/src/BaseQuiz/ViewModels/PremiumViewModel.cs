@@ -79,7 +79,7 @@ namespace BaseQuiz.ViewModels
                     if (string.IsNullOrEmpty (error)) {
                         // On success the purchase is reported, the product's Value is credited as
                         // coins, premium is set, and listeners are told to hide premium offers.
-                        DependencyService.Get<IInterstitial>().AddUserIapUamount(PremiumInApp.Result.Value);
+                        DependencyService.Get<IInterstitial>().AddUserIapAmount(PremiumInApp.Result.Value);
                         await SingletonViewModel.Instance.RefreshCoins(PremiumInApp.Result.Value);
                         App.Instance.IsPremium = true;
                         MessagingCenter.Send<PremiumViewModel>(this, DisablePremium);

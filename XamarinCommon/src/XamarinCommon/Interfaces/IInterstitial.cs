@@ -13,6 +13,6 @@ namespace XamarinCommon.Interfaces
 
 		void CheckVCS();
 
-		void AddUserIapUamount(int Amount);
+		void AddUserIapAmount(int Amount);
 	}
 }

@@ -12,14 +12,14 @@ namespace XamarinCommon.Pages
 
             this.BackgroundColor = Color.FromHex("#e5e5e5");
 
-            var Result = new AbsoluteLayout();
+            var layout = new AbsoluteLayout();
 
             var waitingIndicator = new ActivityIndicator { IsRunning = true, IsVisible = true, Color = Color.Black };
 
 
-            Result.Children.Add(waitingIndicator, new Rectangle(.5, .5, .1, .1), AbsoluteLayoutFlags.All);
+            layout.Children.Add(waitingIndicator, new Rectangle(.5, .5, .1, .1), AbsoluteLayoutFlags.All);
 
-            this.Content = Result;
+            this.Content = layout;
         }
 
         protected override void OnAppearing()

@@ -27,7 +27,7 @@ namespace XamarinCommon.ViewModels
         {
             // With isReset, the state flags are raised again even when the same task instance is
             // passed. The Task setter stays silent for an unchanged reference.
-            mainFunc(task,isReset);
+            ObserveTask(task,isReset);
         }
         /// <summary>
         /// Initializes a new instance of the NotifyTaskCompletion class.
@@ -35,25 +35,25 @@ namespace XamarinCommon.ViewModels
         /// <param name="task">The task to observe.</param>
         public NotifyTaskCompletion(Task<TResult> task)
         {
-            mainFunc(task);
+            ObserveTask(task);
         }
 
         // Private helpers
-        private void mainFunc(Task<TResult> task, bool isReset = false)
+        private void ObserveTask(Task<TResult> task, bool isReset = false)
         {
             // The task must not be null, because its IsCompleted is read next. A finished task
             // gets its final flags at once. A running one is watched until it ends.
             Task = task;
             if (!task.IsCompleted){
                 if (isReset){
-                    minFlags ();
+                    RaiseRunningFlags ();
                 }
                 WatchTaskAsync(task);
             }else
-                manageFlags (task);
+                RaiseCompletionFlags (task);
         }
 
-        private void minFlags(){
+        private void RaiseRunningFlags(){
             var propertyChanged = PropertyChanged;
             if (propertyChanged == null)
                 return;
@@ -66,7 +66,7 @@ namespace XamarinCommon.ViewModels
         /// Raises only the flags that settle at completion: canceled, faulted with its exception
         /// details, or success with Result. Nothing is raised when no one is subscribed.
         /// </summary>
-        private void manageFlags(Task task){
+        private void RaiseCompletionFlags(Task task){
             var propertyChanged = PropertyChanged;
             if (propertyChanged == null)
                 return;
@@ -105,7 +105,7 @@ namespace XamarinCommon.ViewModels
             catch
             {
             }
-            manageFlags(task);
+            RaiseCompletionFlags(task);
         }
 
         // Public Properties

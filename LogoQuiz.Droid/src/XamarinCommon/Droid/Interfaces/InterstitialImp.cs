@@ -29,7 +29,7 @@ namespace XamarinCommon.Droid.Interfaces
 			set { CrossSettings.Current.AddOrUpdateValue<int>("UserIapAmount", value); }
 		}
 
-		public void AddUserIapUamount(int Amount)
+		public void AddUserIapAmount(int Amount)
 		{
 			IapAmount += Amount;
 		}
