@@ -37,7 +37,7 @@ namespace XamarinCommon
         }
         #endregion Constructors
 
-        #region Update SqlLite IDs
+        #region Update SQLite IDs
         public override async Task UpdateUserTable()
         {
             await UpdateUserTable("UserInfo");

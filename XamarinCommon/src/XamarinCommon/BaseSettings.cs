@@ -329,18 +329,18 @@ namespace XamarinCommon
 
         //Dalmenex req
         public static Dictionary<string, string> DalmenexAppId = new Dictionary<string, string>();
-        public static Dictionary<string, string> DalmenexInsterstitialZone = new Dictionary<string, string>();
+        public static Dictionary<string, string> DalmenexInterstitialZone = new Dictionary<string, string>();
         public static Dictionary<string, string> DalmenexRewardVideoZone = new Dictionary<string, string>();
 
         //Belverix
         public static Dictionary<string, string> iPhoneBelverixId = new Dictionary<string, string>();
         public static Dictionary<string, string> iPhoneBelverixToken = new Dictionary<string, string>();
-        public static Dictionary<string, string> AdroidBelverixId = new Dictionary<string, string>();
+        public static Dictionary<string, string> AndroidBelverixId = new Dictionary<string, string>();
         public static Dictionary<string, string> AndroidBelverixToken = new Dictionary<string, string>();
 
         //pub tag
         public static string[] ListOfInterstitialTags = new string[] { AfterLaunchScreenTag, LevelScreenTag, AfterQuizSuccessTag };
-        public static string[] ListOfRewardVideolTags = new string[] { QuizScreenRewardVideo };
+        public static string[] ListOfRewardVideoTags = new string[] { QuizScreenRewardVideo };
 
         //ad screen tag
         public const string AfterLaunchScreenTag = "AfterLaunchScreen";
@@ -455,22 +455,22 @@ namespace XamarinCommon
             DalmenexAppId.Add("ZOOM", "DALMENEX_APP_ID_ZOOM");
             DalmenexAppId.Add("SPORT", "DALMENEX_APP_ID_SPORT");
 
-            DalmenexInsterstitialZone.Add("ACTOR", "DALMENEX_INTERSTITIAL_ZONE_ACTOR");
-            DalmenexInsterstitialZone.Add("ANIMAL", "DALMENEX_INTERSTITIAL_ZONE_ANIMAL");
-            DalmenexInsterstitialZone.Add("ANIME", "DALMENEX_INTERSTITIAL_ZONE_ANIME");
-            DalmenexInsterstitialZone.Add("BASKET", "DALMENEX_INTERSTITIAL_ZONE_BASKET");
-            DalmenexInsterstitialZone.Add("CELEB", "");
-            DalmenexInsterstitialZone.Add("FASHION", "DALMENEX_INTERSTITIAL_ZONE_FASHION");
-            DalmenexInsterstitialZone.Add("FOOD", "DALMENEX_INTERSTITIAL_ZONE_FOOD");
-            DalmenexInsterstitialZone.Add("FOOT", "DALMENEX_INTERSTITIAL_ZONE_FOOT");
-            DalmenexInsterstitialZone.Add("LOGO", "DALMENEX_INTERSTITIAL_ZONE_LOGO");
-            DalmenexInsterstitialZone.Add("MOVIE", "DALMENEX_INTERSTITIAL_ZONE_MOVIE");
-            DalmenexInsterstitialZone.Add("SERIE", "DALMENEX_INTERSTITIAL_ZONE_SERIE");
-            DalmenexInsterstitialZone.Add("SINGER", "DALMENEX_INTERSTITIAL_ZONE_SINGER");
-            DalmenexInsterstitialZone.Add("TENNIS", "DALMENEX_INTERSTITIAL_ZONE_TENNIS");
-            DalmenexInsterstitialZone.Add("FLAG", "DALMENEX_INTERSTITIAL_ZONE_FLAG");
-            DalmenexInsterstitialZone.Add("ZOOM", "DALMENEX_INTERSTITIAL_ZONE_ZOOM");
-            DalmenexInsterstitialZone.Add("SPORT", "DALMENEX_INTERSTITIAL_ZONE_SPORT");
+            DalmenexInterstitialZone.Add("ACTOR", "DALMENEX_INTERSTITIAL_ZONE_ACTOR");
+            DalmenexInterstitialZone.Add("ANIMAL", "DALMENEX_INTERSTITIAL_ZONE_ANIMAL");
+            DalmenexInterstitialZone.Add("ANIME", "DALMENEX_INTERSTITIAL_ZONE_ANIME");
+            DalmenexInterstitialZone.Add("BASKET", "DALMENEX_INTERSTITIAL_ZONE_BASKET");
+            DalmenexInterstitialZone.Add("CELEB", "");
+            DalmenexInterstitialZone.Add("FASHION", "DALMENEX_INTERSTITIAL_ZONE_FASHION");
+            DalmenexInterstitialZone.Add("FOOD", "DALMENEX_INTERSTITIAL_ZONE_FOOD");
+            DalmenexInterstitialZone.Add("FOOT", "DALMENEX_INTERSTITIAL_ZONE_FOOT");
+            DalmenexInterstitialZone.Add("LOGO", "DALMENEX_INTERSTITIAL_ZONE_LOGO");
+            DalmenexInterstitialZone.Add("MOVIE", "DALMENEX_INTERSTITIAL_ZONE_MOVIE");
+            DalmenexInterstitialZone.Add("SERIE", "DALMENEX_INTERSTITIAL_ZONE_SERIE");
+            DalmenexInterstitialZone.Add("SINGER", "DALMENEX_INTERSTITIAL_ZONE_SINGER");
+            DalmenexInterstitialZone.Add("TENNIS", "DALMENEX_INTERSTITIAL_ZONE_TENNIS");
+            DalmenexInterstitialZone.Add("FLAG", "DALMENEX_INTERSTITIAL_ZONE_FLAG");
+            DalmenexInterstitialZone.Add("ZOOM", "DALMENEX_INTERSTITIAL_ZONE_ZOOM");
+            DalmenexInterstitialZone.Add("SPORT", "DALMENEX_INTERSTITIAL_ZONE_SPORT");
 
             DalmenexRewardVideoZone.Add("ACTOR", "DALMENEX_REWARD_ZONE_ACTOR");
             DalmenexRewardVideoZone.Add("ANIMAL", "DALMENEX_REWARD_ZONE_ANIMAL");
@@ -527,22 +527,22 @@ namespace XamarinCommon
             iPhoneBelverixToken.Add("ZOOM", "BELVERIX_IOS_TOKEN_ZOOM");
             iPhoneBelverixToken.Add("SPORT", "BELVERIX_IOS_TOKEN_SPORT");
 
-            AdroidBelverixId.Add("ACTOR", "BELVERIX_ANDROID_ID_ACTOR");
-            AdroidBelverixId.Add("ANIMAL", "BELVERIX_ANDROID_ID_ANIMAL");
-            AdroidBelverixId.Add("ANIME", "BELVERIX_ANDROID_ID_ANIME");
-            AdroidBelverixId.Add("BASKET", "BELVERIX_ANDROID_ID_BASKET");
-            AdroidBelverixId.Add("CELEB", "");
-            AdroidBelverixId.Add("FASHION", "BELVERIX_ANDROID_ID_FASHION");
-            AdroidBelverixId.Add("FOOD", "BELVERIX_ANDROID_ID_FOOD");
-            AdroidBelverixId.Add("FOOT", "BELVERIX_ANDROID_ID_FOOT");
-            AdroidBelverixId.Add("LOGO", "BELVERIX_ANDROID_ID_LOGO");
-            AdroidBelverixId.Add("MOVIE", "BELVERIX_ANDROID_ID_MOVIE");
-            AdroidBelverixId.Add("SERIE", "BELVERIX_ANDROID_ID_SERIE");
-            AdroidBelverixId.Add("SINGER", "BELVERIX_ANDROID_ID_SINGER");
-            AdroidBelverixId.Add("TENNIS", "BELVERIX_ANDROID_ID_TENNIS");
-            AdroidBelverixId.Add("FLAG", "BELVERIX_ANDROID_ID_FLAG");
-            AdroidBelverixId.Add("ZOOM", "BELVERIX_ANDROID_ID_ZOOM");
-            AdroidBelverixId.Add("SPORT", "BELVERIX_ANDROID_ID_SPORT");
+            AndroidBelverixId.Add("ACTOR", "BELVERIX_ANDROID_ID_ACTOR");
+            AndroidBelverixId.Add("ANIMAL", "BELVERIX_ANDROID_ID_ANIMAL");
+            AndroidBelverixId.Add("ANIME", "BELVERIX_ANDROID_ID_ANIME");
+            AndroidBelverixId.Add("BASKET", "BELVERIX_ANDROID_ID_BASKET");
+            AndroidBelverixId.Add("CELEB", "");
+            AndroidBelverixId.Add("FASHION", "BELVERIX_ANDROID_ID_FASHION");
+            AndroidBelverixId.Add("FOOD", "BELVERIX_ANDROID_ID_FOOD");
+            AndroidBelverixId.Add("FOOT", "BELVERIX_ANDROID_ID_FOOT");
+            AndroidBelverixId.Add("LOGO", "BELVERIX_ANDROID_ID_LOGO");
+            AndroidBelverixId.Add("MOVIE", "BELVERIX_ANDROID_ID_MOVIE");
+            AndroidBelverixId.Add("SERIE", "BELVERIX_ANDROID_ID_SERIE");
+            AndroidBelverixId.Add("SINGER", "BELVERIX_ANDROID_ID_SINGER");
+            AndroidBelverixId.Add("TENNIS", "BELVERIX_ANDROID_ID_TENNIS");
+            AndroidBelverixId.Add("FLAG", "BELVERIX_ANDROID_ID_FLAG");
+            AndroidBelverixId.Add("ZOOM", "BELVERIX_ANDROID_ID_ZOOM");
+            AndroidBelverixId.Add("SPORT", "BELVERIX_ANDROID_ID_SPORT");
 
             AndroidBelverixToken.Add("ACTOR", "BELVERIX_ANDROID_TOKEN_ACTOR");
             AndroidBelverixToken.Add("ANIMAL", "BELVERIX_ANDROID_TOKEN_ANIMAL");

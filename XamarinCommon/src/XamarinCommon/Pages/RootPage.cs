@@ -83,42 +83,42 @@ namespace XamarinCommon.Pages
 			var shareLbl = new Label { Text = BaseLocale.SHARE.ToString(), XAlign = TextAlignment.Center, YAlign = TextAlignment.Center, TextColor= Color.FromHex(BaseSettings.IntroShareTxtColor), FontSize = MyFontSizeConverter.Convert(5.0)};
 			content.Children.Add (shareLbl, AbsoluteConverter.Convert ("0,85,30,15"), AbsoluteLayoutFlags.All);
 
-			var imgFb = new FacebookLbl("facebook_InRoot");
+			var facebookLbl = new FacebookLbl("facebook_InRoot");
 
-			imgFb.GestureRecognizers.Add (new TapGestureRecognizer {
+			facebookLbl.GestureRecognizers.Add (new TapGestureRecognizer {
 				Command = new Command (async (o) => {
 					DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button,false);
-					await imgFb.ScaleTo(0.95,50,Easing.CubicOut);
-					await imgFb.ScaleTo(1.0,50,Easing.CubicIn);
+					await facebookLbl.ScaleTo(0.95,50,Easing.CubicOut);
+					await facebookLbl.ScaleTo(1.0,50,Easing.CubicIn);
 					context.FacebookCmd.Execute (null);
 				})
 			});
-			content.Children.Add (imgFb,AbsoluteConverter.Convert("30,89,_,7"), AbsoluteLayoutFlags.All);
+			content.Children.Add (facebookLbl,AbsoluteConverter.Convert("30,89,_,7"), AbsoluteLayoutFlags.All);
 
 
-			var imgTwitter = new TwitterLbl ("twitter_InRoot");
+			var twitterLbl = new TwitterLbl ("twitter_InRoot");
 
-			imgTwitter.GestureRecognizers.Add (new TapGestureRecognizer {
+			twitterLbl.GestureRecognizers.Add (new TapGestureRecognizer {
 				Command = new Command (async (o) => {
 					DependencyService.Get<IAudio>().PlaySoundAsync(SoundFiles.Button,false);
-					await imgTwitter.ScaleTo(0.95,50,Easing.CubicOut);
-					await imgTwitter.ScaleTo(1.0,50,Easing.CubicIn);
+					await twitterLbl.ScaleTo(0.95,50,Easing.CubicOut);
+					await twitterLbl.ScaleTo(1.0,50,Easing.CubicIn);
 					context.TwitterCmd.Execute (null);
 				})
 			});
-			content.Children.Add (imgTwitter, AbsoluteConverter.Convert("45,89,_,7"), AbsoluteLayoutFlags.All);
+			content.Children.Add (twitterLbl, AbsoluteConverter.Convert("45,89,_,7"), AbsoluteLayoutFlags.All);
 
-			var imgWheel = new GreyWheelLbl ("wheel_InRoot");
+			var wheelLbl = new GreyWheelLbl ("wheel_InRoot");
 
-			imgWheel.GestureRecognizers.Add (new TapGestureRecognizer {
+			wheelLbl.GestureRecognizers.Add (new TapGestureRecognizer {
 				Command = new Command (async (o) => {
 					// This button plays no sound before opening the options.
-					await imgWheel.ScaleTo(0.95,50,Easing.CubicOut);
-					await imgWheel.ScaleTo(1.0,50,Easing.CubicIn);
+					await wheelLbl.ScaleTo(0.95,50,Easing.CubicOut);
+					await wheelLbl.ScaleTo(1.0,50,Easing.CubicIn);
 					optionViewModel.OpenCmd.Execute(null);
 				})
 			});
-			content.Children.Add (imgWheel, AbsoluteConverter.Convert("85,89,_,7"), AbsoluteLayoutFlags.All);
+			content.Children.Add (wheelLbl, AbsoluteConverter.Convert("85,89,_,7"), AbsoluteLayoutFlags.All);
 		}
 	}
 }
