@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using Android.Content;
 using Android.Media;
 using BaseQuiz.ViewModels;
 using Xamarin.Forms;
@@ -33,7 +32,7 @@ namespace App.Tests
         public readonly string Home = Directory.CreateTempSubdirectory("logosquiz-phone").FullName;
         readonly string oldHome = Environment.GetEnvironmentVariable("HOME");
         public MainLoop Loop { get; private set; }
-        public int IntentsBefore, SoundsBefore;
+        public int SoundsBefore;
 
         public Phone()
         {
@@ -49,7 +48,6 @@ namespace App.Tests
             Environment.SetEnvironmentVariable("HOME", Home);
             typeof(BaseQuiz.Models.Level).GetField("Levels", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             typeof(SingletonViewModel).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            IntentsBefore = Context.StartedActivities.Count;
             SoundsBefore = MediaPlayer.Played.Count;
             // A new process has a new main loop, the test thread's context from now on.
             Loop = MainLoop.Prepare();
