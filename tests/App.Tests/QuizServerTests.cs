@@ -135,6 +135,21 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AnUnreadableSettingsReplyIsNotCachedAndTheNextLaunchStarts()
+        {
+            File.WriteAllText(settingsFile, "{ \"Logo\": \"not settings\" }");
+            using (var phone = Start(true))
+            {
+                phone.Loop.RunFor(2000);
+                var coins = new QuizRemoteSetting(BaseSettings.ServerAppName).CoinsWhenSolved;
+                Assert.Equal(coins, CachedCoinsWhenSolved());
+                ForgetRemoteSetting();
+                phone.Launch();
+                Assert.Equal(coins, BaseSettings.RemoteSetting.CoinsWhenSolved);
+            }
+        }
+
+        [Fact]
         public void WithTheServerDownTheAppStartsOnTheCachedSettingAndStaysLocal()
         {
             using (var phone = Start(false))

@@ -147,9 +147,9 @@ namespace XamarinCommon
         }
 
         /// <summary>
-        /// Refreshes the remote setting from the server. The raw text is stored first and then
-        /// parsed into the in-memory copy. A null or empty reply changes neither, so the cached or
-        /// default value stays in use.
+        /// Refreshes the remote setting from the server. The raw text is parsed into the in-memory
+        /// copy first and stored only once it parses. A null, empty or unreadable reply changes
+        /// neither, so the cached or default value stays in use.
         /// </summary>
         static async System.Threading.Tasks.Task UpdateFromServer()
         {
@@ -159,8 +159,8 @@ namespace XamarinCommon
             {
                 // The cache keeps the exact server text, and the next launch deserializes it in
                 // the getter above.
-                jsonRemoteSetting = jsonRemoteSettingString;
                 _RemoteSetting = Newtonsoft.Json.JsonConvert.DeserializeObject<QuizRemoteSetting>(jsonRemoteSettingString);
+                jsonRemoteSetting = jsonRemoteSettingString;
             }
 
 
